@@ -17,8 +17,6 @@ namespace Softball_Scoreboard_Pro
                 ShapeContainer1 = scaleObj;
             base.ScaleControl(factor, specified);
         }
-        internal virtual Microsoft.VisualBasic.PowerPacks.ShapeContainer ShapeContainer1 { get; set; }
-        internal virtual NumericUpDown nudPitchCountAtBat { get; set; }
 
         internal bool SkipUpdatingHandler;
     }

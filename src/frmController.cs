@@ -15,6 +15,40 @@ namespace Softball_Scoreboard_Pro
 
         #region Designer
 
+        private System.ComponentModel.IContainer components;
+
+        /// <summary>
+        /// Load, Shown, the closing events, the keys and SizeChanged are hooked here. Control events
+        /// are hooked by the property setters while InitializeComponent assigns the controls.
+        /// </summary>
+        public frmController()
+        {
+            Load += frmController_Load;
+            Shown += frmController_Shown;
+            FormClosed += frmController_FormClosed;
+            FormClosing += frmController_FormClosing;
+            KeyDown += frmController_KeyDown;
+            KeyUp += frmController_KeyUp;
+            SizeChanged += frmController_SizeChanged;
+            InitializeComponent();
+            Control CoverTarget = this;
+            m_oCover = new MD.Common.RedrawCover(ref CoverTarget);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && components != null)
+                    components.Dispose();
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
         /// <summary>
         /// Layout stays suspended until every control is configured; the at-bat pitch LED and its
         /// spinner both cap at 199.
@@ -1853,6 +1887,141 @@ namespace Softball_Scoreboard_Pro
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private System.Windows.Forms.Label _lblInning6;
+        private System.Windows.Forms.Label _lblInning3;
+        private System.Windows.Forms.Label _lblInning4;
+        private System.Windows.Forms.Label _lblInning7;
+        private System.Windows.Forms.Label _lblInning5;
+        private MD.LED.LEDNumber _lednRunsH;
+        private System.Windows.Forms.Label _lblRuns;
+        private System.Windows.Forms.Label _lblInning2;
+        private MD.LED.LEDNumber _lednRunsV;
+        private System.Windows.Forms.Timer _tmrReg;
+        private System.Windows.Forms.Timer _tmrClocks;
+        private MD.LED.LEDNumber _lednScore7V;
+        private MD.LED.LEDNumber _lednScore7H;
+        private MD.LED.LEDNumber _lednScore6V;
+        private MD.LED.LEDNumber _lednScore6H;
+        private MD.LED.LEDNumber _lednScore5V;
+        private MD.LED.LEDNumber _lednScore5H;
+        private MD.LED.LEDNumber _lednScore4V;
+        private MD.LED.LEDNumber _lednScore4H;
+        private MD.LED.LEDNumber _lednScore3V;
+        private MD.LED.LEDNumber _lednScore3H;
+        private MD.LED.LEDNumber _lednScore2V;
+        private MD.LED.LEDNumber _lednScore1V;
+        private MD.LED.LEDNumber _lednScore2H;
+        private MD.LED.LEDNumber _lednScore1H;
+        private System.Windows.Forms.Label _lblInning1;
+        private System.Windows.Forms.PictureBox _picTeamLogoVisitor;
+        private System.Windows.Forms.Label _lblTeamNameVisitor;
+        private System.Windows.Forms.Label _lblTitle;
+        private System.Windows.Forms.Label _lblTeamNameHome;
+        private System.Windows.Forms.PictureBox _picTeamLogoHome;
+        private System.Windows.Forms.Label _lblCreatedBy;
+        private MD.Common.Highlight _MyHighlight;
+        private Microsoft.VisualBasic.PowerPacks.RectangleShape _shpOuter;
+        private Microsoft.VisualBasic.PowerPacks.ShapeContainer _ShapeContainer1;
+        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel20;
+        private System.Windows.Forms.Button _Button13;
+        private System.Windows.Forms.Button _Button14;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore7V;
+        private System.Windows.Forms.Button _btnScore7VMinus1;
+        private System.Windows.Forms.Button _btnScore7VPlus1;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore7H;
+        private System.Windows.Forms.Button _btnScore7HMinus1;
+        private System.Windows.Forms.Button _btnScore7HPlus1;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore6H;
+        private System.Windows.Forms.Button _btnScore6HMinus1;
+        private System.Windows.Forms.Button _btnScore6HPlus1;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore5H;
+        private System.Windows.Forms.Button _btnScore5HMinus1;
+        private System.Windows.Forms.Button _btnScore5HPlus1;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore4H;
+        private System.Windows.Forms.Button _btnScore4HMinus1;
+        private System.Windows.Forms.Button _btnScore4HPlus1;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore3H;
+        private System.Windows.Forms.Button _btnScore3HMinus1;
+        private System.Windows.Forms.Button _btnScore3HPlus1;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore2H;
+        private System.Windows.Forms.Button _btnScore2HMinus1;
+        private System.Windows.Forms.Button _btnScore2HPlus1;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore1H;
+        private System.Windows.Forms.Button _btnScore1HMinus1;
+        private System.Windows.Forms.Button _btnScore1HPlus1;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore6V;
+        private System.Windows.Forms.Button _btnScore6VMinus1;
+        private System.Windows.Forms.Button _btnScore6VPlus1;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore5V;
+        private System.Windows.Forms.Button _btnScore5VMinus1;
+        private System.Windows.Forms.Button _btnScore5VPlus1;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore4V;
+        private System.Windows.Forms.Button _btnScore4VMinus1;
+        private System.Windows.Forms.Button _btnScore4VPlus1;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore3V;
+        private System.Windows.Forms.Button _btnScore3VMinus1;
+        private System.Windows.Forms.Button _btnScore3VPlus1;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore2V;
+        private System.Windows.Forms.Button _btnScore2VMinus1;
+        private System.Windows.Forms.Button _btnScore2VPlus1;
+        private System.Windows.Forms.TableLayoutPanel _tlpScore1V;
+        private System.Windows.Forms.Button _btnScore1VMinus1;
+        private System.Windows.Forms.Button _btnScore1VPlus1;
+        private System.Windows.Forms.Button _btnNewGame;
+        private System.Windows.Forms.Button _btnExit;
+        private System.Windows.Forms.Button _btnNewBatter;
+        private System.Windows.Forms.Button _btnNextHalfInning;
+        private System.Windows.Forms.Button _btnBase3;
+        private System.Windows.Forms.Button _btnBase2;
+        private System.Windows.Forms.Button _btnBase1;
+        private System.Windows.Forms.Button _btnOutMinus1;
+        private System.Windows.Forms.Button _btnOutPlus1;
+        private System.Windows.Forms.Button _btnStrikePlus1;
+        private System.Windows.Forms.Button _btnStrikeMinus1;
+        private System.Windows.Forms.TableLayoutPanel _TableLayoutPanel7;
+        private System.Windows.Forms.Button _btnBallMinus1;
+        private System.Windows.Forms.Button _btnBallPlus1;
+        private System.Windows.Forms.Button _btnPitchMinus1;
+        private System.Windows.Forms.Button _btnPitchPlus1;
+        private System.Windows.Forms.Label _lblPitchCount;
+        private MD.LED.LEDNumber _lednPitchCountAtBat;
+        private System.Windows.Forms.Label _lblBall;
+        private MD.LED.LEDNumber _lednBall;
+        private MD.LED.LEDNumber _lednStrike;
+        private System.Windows.Forms.Label _lblStrike;
+        private MD.LED.LEDNumber _lednOut;
+        private System.Windows.Forms.Label _lblOut;
+        private System.Windows.Forms.Panel _pnlScoreboard;
+        private System.Windows.Forms.Label _lblField;
+        private System.Windows.Forms.Panel _pnlField;
+        private MD.Common.DiamondShape _diaBase1;
+        private MD.Common.DiamondShape _diaBase2;
+        private MD.Common.DiamondShape _diaBase3;
+        private System.Windows.Forms.Label _lblPitchTeam;
+        private System.Windows.Forms.Button _btnNewPitcher;
+        private System.Windows.Forms.Button _btnOption;
+        private System.Windows.Forms.Button _btnHelp;
+        private System.Windows.Forms.Button _btnBuzzer;
+        private System.Windows.Forms.Button _btnHorn;
+        private System.Windows.Forms.NumericUpDown _nudPitchCountAtBat;
+
+        #endregion
+
+        #region Custom variables
+
+        private const string cWindowName = "Controller";
+
+        private MD.Common.Stretch m_oStretch;
+        private MD.Common.WindowState m_oWindowState;
+        private MD.Common.RedrawCover m_oCover;
+
+        // TextAutoSizers
+        private MD.Common.TextAutoSize TextAutoSizeNames;
+        private MD.Common.TextAutoSize tasTitle;
+        private MD.Common.TextAutoSize tasTopRow;
+        private MD.Common.TextAutoSize tasBottomRow;
+        private MD.Common.TextAutoSize tasPitchTeam;
 
         #endregion
 

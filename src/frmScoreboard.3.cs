@@ -8,7 +8,6 @@ using Softball_Scoreboard_Pro.My.Resources;
 using MD.Options;
 using MD.Handlers;
 using Microsoft.VisualBasic;
-using MD.Generic;
 using Microsoft.VisualBasic.PowerPacks;
 
 namespace Softball_Scoreboard_Pro

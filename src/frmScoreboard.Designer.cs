@@ -5,7 +5,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace Softball_Scoreboard_Pro
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	internal partial class frmScoreboard : System.Windows.Forms.Form
 	{
         internal virtual Microsoft.VisualBasic.PowerPacks.ShapeContainer ShapeContainer1 {
@@ -96,7 +95,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.Common.Highlight MyHighlight {
+        internal virtual MD.Common.Highlight MyHighlight {
             get {
                 return _MyHighlight;
             }
@@ -133,7 +132,7 @@ namespace Softball_Scoreboard_Pro
                 _lblInning1 = value;
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore1H {
+        internal virtual MD.LED.LEDNumber lednScore1H {
             get {
                 return _lednScore1H;
             }
@@ -149,7 +148,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore1V {
+        internal virtual MD.LED.LEDNumber lednScore1V {
             get {
                 return _lednScore1V;
             }
@@ -165,7 +164,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore2V {
+        internal virtual MD.LED.LEDNumber lednScore2V {
             get {
                 return _lednScore2V;
             }
@@ -181,7 +180,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore2H {
+        internal virtual MD.LED.LEDNumber lednScore2H {
             get {
                 return _lednScore2H;
             }
@@ -197,7 +196,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore3V {
+        internal virtual MD.LED.LEDNumber lednScore3V {
             get {
                 return _lednScore3V;
             }
@@ -213,7 +212,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore3H {
+        internal virtual MD.LED.LEDNumber lednScore3H {
             get {
                 return _lednScore3H;
             }
@@ -229,7 +228,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore4V {
+        internal virtual MD.LED.LEDNumber lednScore4V {
             get {
                 return _lednScore4V;
             }
@@ -245,7 +244,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore4H {
+        internal virtual MD.LED.LEDNumber lednScore4H {
             get {
                 return _lednScore4H;
             }
@@ -261,7 +260,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore5V {
+        internal virtual MD.LED.LEDNumber lednScore5V {
             get {
                 return _lednScore5V;
             }
@@ -277,7 +276,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore5H {
+        internal virtual MD.LED.LEDNumber lednScore5H {
             get {
                 return _lednScore5H;
             }
@@ -293,7 +292,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore6V {
+        internal virtual MD.LED.LEDNumber lednScore6V {
             get {
                 return _lednScore6V;
             }
@@ -309,7 +308,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore6H {
+        internal virtual MD.LED.LEDNumber lednScore6H {
             get {
                 return _lednScore6H;
             }
@@ -325,7 +324,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore7V {
+        internal virtual MD.LED.LEDNumber lednScore7V {
             get {
                 return _lednScore7V;
             }
@@ -341,7 +340,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednScore7H {
+        internal virtual MD.LED.LEDNumber lednScore7H {
             get {
                 return _lednScore7H;
             }
@@ -357,7 +356,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednRunsV {
+        internal virtual MD.LED.LEDNumber lednRunsV {
             get {
                 return _lednRunsV;
             }
@@ -391,7 +390,7 @@ namespace Softball_Scoreboard_Pro
                 _lblRuns = value;
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednRunsH {
+        internal virtual MD.LED.LEDNumber lednRunsH {
             get {
                 return _lednRunsH;
             }
@@ -506,7 +505,7 @@ namespace Softball_Scoreboard_Pro
                 _lblPitchCount = value;
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednPitchCountAtBat {
+        internal virtual MD.LED.LEDNumber lednPitchCountAtBat {
             get {
                 return _lednPitchCountAtBat;
             }
@@ -522,7 +521,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednStrike {
+        internal virtual MD.LED.LEDNumber lednStrike {
             get {
                 return _lednStrike;
             }
@@ -538,7 +537,7 @@ namespace Softball_Scoreboard_Pro
                 }
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber lednBall {
+        internal virtual MD.LED.LEDNumber lednBall {
             get {
                 return _lednBall;
             }
@@ -563,7 +562,7 @@ namespace Softball_Scoreboard_Pro
                 _Panel2 = value;
             }
         }
-        internal virtual GALRARIX.Common.DiamondShape DiamondShape4 {
+        internal virtual MD.Common.DiamondShape DiamondShape4 {
             get {
                 return _DiamondShape4;
             }
@@ -572,7 +571,7 @@ namespace Softball_Scoreboard_Pro
                 _DiamondShape4 = value;
             }
         }
-        internal virtual GALRARIX.Common.DiamondShape DiamondShape3 {
+        internal virtual MD.Common.DiamondShape DiamondShape3 {
             get {
                 return _DiamondShape3;
             }
@@ -581,7 +580,7 @@ namespace Softball_Scoreboard_Pro
                 _DiamondShape3 = value;
             }
         }
-        internal virtual GALRARIX.Common.DiamondShape DiamondShape2 {
+        internal virtual MD.Common.DiamondShape DiamondShape2 {
             get {
                 return _DiamondShape2;
             }
@@ -626,7 +625,7 @@ namespace Softball_Scoreboard_Pro
                 _TableLayoutPanel8 = value;
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber LedNumber1 {
+        internal virtual MD.LED.LEDNumber LedNumber1 {
             get {
                 return _LedNumber1;
             }
@@ -662,7 +661,7 @@ namespace Softball_Scoreboard_Pro
                 _Panel3 = value;
             }
         }
-        internal virtual GALRARIX.Common.DiamondShape DiamondShape7 {
+        internal virtual MD.Common.DiamondShape DiamondShape7 {
             get {
                 return _DiamondShape7;
             }
@@ -671,7 +670,7 @@ namespace Softball_Scoreboard_Pro
                 _DiamondShape7 = value;
             }
         }
-        internal virtual GALRARIX.Common.DiamondShape DiamondShape8 {
+        internal virtual MD.Common.DiamondShape DiamondShape8 {
             get {
                 return _DiamondShape8;
             }
@@ -680,7 +679,7 @@ namespace Softball_Scoreboard_Pro
                 _DiamondShape8 = value;
             }
         }
-        internal virtual GALRARIX.Common.DiamondShape DiamondShape9 {
+        internal virtual MD.Common.DiamondShape DiamondShape9 {
             get {
                 return _DiamondShape9;
             }
@@ -707,7 +706,7 @@ namespace Softball_Scoreboard_Pro
                 _TableLayoutPanel10 = value;
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber LedNumber2 {
+        internal virtual MD.LED.LEDNumber LedNumber2 {
             get {
                 return _LedNumber2;
             }
@@ -734,7 +733,7 @@ namespace Softball_Scoreboard_Pro
                 _TableLayoutPanel11 = value;
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber LedNumber3 {
+        internal virtual MD.LED.LEDNumber LedNumber3 {
             get {
                 return _LedNumber3;
             }
@@ -761,7 +760,7 @@ namespace Softball_Scoreboard_Pro
                 _TableLayoutPanel12 = value;
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber LedNumber4 {
+        internal virtual MD.LED.LEDNumber LedNumber4 {
             get {
                 return _LedNumber4;
             }
@@ -779,7 +778,7 @@ namespace Softball_Scoreboard_Pro
                 _Label24 = value;
             }
         }
-        internal virtual GALRARIX.Common.DiamondShape DiamondShape10 {
+        internal virtual MD.Common.DiamondShape DiamondShape10 {
             get {
                 return _DiamondShape10;
             }
@@ -842,7 +841,7 @@ namespace Softball_Scoreboard_Pro
                 _Label30 = value;
             }
         }
-        internal virtual GALRARIX.LED.LEDNumber LedNumber5 {
+        internal virtual MD.LED.LEDNumber LedNumber5 {
             get {
                 return _LedNumber5;
             }
@@ -896,7 +895,7 @@ namespace Softball_Scoreboard_Pro
                 _Panel4 = value;
             }
         }
-        internal virtual GALRARIX.Common.DiamondShape DiamondShape11 {
+        internal virtual MD.Common.DiamondShape DiamondShape11 {
             get {
                 return _DiamondShape11;
             }
@@ -905,7 +904,7 @@ namespace Softball_Scoreboard_Pro
                 _DiamondShape11 = value;
             }
         }
-        internal virtual GALRARIX.Common.DiamondShape DiamondShape12 {
+        internal virtual MD.Common.DiamondShape DiamondShape12 {
             get {
                 return _DiamondShape12;
             }
@@ -957,6 +956,79 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
                 _pnlField = value;
+            }
+        }
+        internal virtual MD.Common.DiamondShape diaBase1 {
+            get {
+                return _diaBase1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set {
+                EventHandler diaBase1_ClickHandler = new EventHandler(diaBase1_Click);
+                if (_diaBase1 != null) {
+                    _diaBase1.Click -= diaBase1_ClickHandler;
+                }
+                _diaBase1 = value;
+                if (_diaBase1 != null) {
+                    _diaBase1.Click += diaBase1_ClickHandler;
+                }
+            }
+        }
+        internal virtual MD.Common.DiamondShape diaBase2 {
+            get {
+                return _diaBase2;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set {
+                EventHandler diaBase2_ClickHandler = new EventHandler(diaBase2_Click);
+                if (_diaBase2 != null) {
+                    _diaBase2.Click -= diaBase2_ClickHandler;
+                }
+                _diaBase2 = value;
+                if (_diaBase2 != null) {
+                    _diaBase2.Click += diaBase2_ClickHandler;
+                }
+            }
+        }
+        internal virtual MD.Common.DiamondShape diaBase3 {
+            get {
+                return _diaBase3;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set {
+                EventHandler diaBase3_ClickHandler = new EventHandler(diaBase3_Click);
+                if (_diaBase3 != null) {
+                    _diaBase3.Click -= diaBase3_ClickHandler;
+                }
+                _diaBase3 = value;
+                if (_diaBase3 != null) {
+                    _diaBase3.Click += diaBase3_ClickHandler;
+                }
+            }
+        }
+        internal virtual MD.LED.LEDNumber lednOut {
+            get {
+                return _lednOut;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set {
+                EventHandler HighlightElement_EnterHandler = new EventHandler(HighlightElement_Enter);
+                if (_lednOut != null) {
+                    _lednOut.Enter -= HighlightElement_EnterHandler;
+                }
+                _lednOut = value;
+                if (_lednOut != null) {
+                    _lednOut.Enter += HighlightElement_EnterHandler;
+                }
+            }
+        }
+        internal virtual Label lblPitchTeam {
+            get {
+                return _lblPitchTeam;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set {
+                _lblPitchTeam = value;
             }
         }
 	}
