@@ -283,6 +283,310 @@ namespace Softball_Scoreboard_Pro
             UpdatePitchTeamName();
         }
 
+        /// <summary>
+        /// SBOptions onto both windows. The control screen lays out the same board under the same control names,
+        /// so each name is looked up in both.
+        /// </summary>
+        internal void ApplyOptions()
+        {
+            MD.Options.OptionStore Options = modScoreboard.SBOptions;
+            frmController controller = Softball_Scoreboard_Pro.My.MyProject.Forms.frmController;
+            string[,] Texts = {
+                { "lblTitle", modScoreboard.cTTitle }, { "lblTeamNameHome", modScoreboard.cTTeamNameHome },
+                { "lblTeamNameVisitor", modScoreboard.cTTeamNameVisitor }, { "lblBall", modScoreboard.cTBall },
+                { "lblStrike", modScoreboard.cTStrike }, { "lblOut", modScoreboard.cTOut }, { "lblField", modScoreboard.cTField },
+                { "lblInnings", modScoreboard.cTInnings }, { "lblRuns", modScoreboard.cTRuns },
+                { "lblPitchCount", Conversion.Val(Options.get_Text(modScoreboard.cTShowPitchCount)) == 1 ? modScoreboard.cTPitchCount : modScoreboard.cTAtBat } };
+            bool ShowField = Operators.CompareString(Options.get_Text(modScoreboard.cTShowField), "1", false) == 0;
+            global::System.Drawing.Image Background = LoadPicture(modScoreboard.cPScoreboard);
+            foreach (global::System.Windows.Forms.Form Board in new global::System.Windows.Forms.Form[] { this, controller })
+            {
+                Board.BackColor = Options.get_Color(modScoreboard.cCFormBackground);
+                Board.BackgroundImage = Background;
+                Board.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
+                foreach (global::System.Windows.Forms.Control Item in AllControls(Board))
+                {
+                    if (Item is MD.LED.LEDNumber Led)
+                    {
+                        Led.BackColor = Options.get_Color(modScoreboard.cCNumberBackground);
+                        Led.ForeColor = Options.get_Color(Led.Name.StartsWith("lednScore") || Led.Name.StartsWith("lednRuns") ? modScoreboard.cCScores : modScoreboard.cCInningStats);
+                        Led.DigitType = Options.get_DigitType(modScoreboard.cDDigitType);
+                    }
+                    else if (Item is global::System.Windows.Forms.Label)
+                    {
+                        Item.ForeColor = Options.get_Color(modScoreboard.cCText);
+                    }
+                }
+                for (int Index = 0; Index < Texts.GetLength(0); Index++)
+                {
+                    foreach (global::System.Windows.Forms.Control Item in Board.Controls.Find(Texts[Index, 0], true))
+                    {
+                        Item.Text = Options.get_Text(Texts[Index, 1]);
+                    }
+                }
+            }
+            lblTeamNameHome.ForeColor = Options.get_Color(modScoreboard.cCTeamNameHome);
+            controller.lblTeamNameHome.ForeColor = lblTeamNameHome.ForeColor;
+            lblTeamNameVisitor.ForeColor = Options.get_Color(modScoreboard.cCTeamNameVisitor);
+            controller.lblTeamNameVisitor.ForeColor = lblTeamNameVisitor.ForeColor;
+            picTeamLogoHome.Image = LoadPicture(modScoreboard.cPTeamLogoHome);
+            controller.picTeamLogoHome.Image = picTeamLogoHome.Image;
+            picTeamLogoVisitor.Image = LoadPicture(modScoreboard.cPTeamLogoVisitor);
+            controller.picTeamLogoVisitor.Image = picTeamLogoVisitor.Image;
+            MyHighlight.BackColor = Options.get_Color(modScoreboard.cCSelectedElement);
+            MyHighlight.Thickness = (long)Conversion.Val(Options.get_Text(modScoreboard.cTSelectedThickness));
+            controller.MyHighlight.BackColor = MyHighlight.BackColor;
+            controller.MyHighlight.Thickness = MyHighlight.Thickness;
+            pnlField.BackColor = Options.get_Color(modScoreboard.cCNumberBackground);
+            controller.pnlField.BackColor = pnlField.BackColor;
+            pnlField.Visible = ShowField;
+            lblField.Visible = ShowField;
+            controller.pnlField.Visible = ShowField;
+            controller.lblField.Visible = ShowField;
+            if (Base1 != null)
+            {
+                // Setting Lit again repaints the bases in the current colours.
+                Base1.Lit = Base1.Lit;
+                Base2.Lit = Base2.Lit;
+                Base3.Lit = Base3.Lit;
+            }
+            UpdatePitchTeamName();
+            controller.Visible = Operators.CompareString(Options.get_Text(modScoreboard.cTShowControlScreen), "1", false) == 0;
+        }
+
+        private static global::System.Collections.Generic.IEnumerable<global::System.Windows.Forms.Control> AllControls(global::System.Windows.Forms.Control Parent)
+        {
+            foreach (global::System.Windows.Forms.Control Item in Parent.Controls)
+            {
+                yield return Item;
+                foreach (global::System.Windows.Forms.Control Child in AllControls(Item))
+                {
+                    yield return Child;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The picture option's file, or none when it is empty or the file is gone.
+        /// </summary>
+        private static global::System.Drawing.Image LoadPicture(string Name)
+        {
+            string Path = modScoreboard.SBOptions.get_Picture(Name);
+            return global::System.IO.File.Exists(Path) ? global::System.Drawing.Image.FromFile(Path) : null;
+        }
+
+        /// <summary>
+        /// Each runs total is the sum of its team's seven inning cells; a blank cell counts 0.
+        /// </summary>
+        private void RunsUpdate()
+        {
+            hRunsH.Value = Conversions.ToString(Conversion.Val(hScore1H.Value) + Conversion.Val(hScore2H.Value) + Conversion.Val(hScore3H.Value) + Conversion.Val(hScore4H.Value) + Conversion.Val(hScore5H.Value) + Conversion.Val(hScore6H.Value) + Conversion.Val(hScore7H.Value));
+            hRunsV.Value = Conversions.ToString(Conversion.Val(hScore1V.Value) + Conversion.Val(hScore2V.Value) + Conversion.Val(hScore3V.Value) + Conversion.Val(hScore4V.Value) + Conversion.Val(hScore5V.Value) + Conversion.Val(hScore6V.Value) + Conversion.Val(hScore7V.Value));
+        }
+
+        internal void UpdatePitchTeamName()
+        {
+            lblPitchTeam.Text = modScoreboard.SBOptions.get_Text(PitchingTeamIsHome ? modScoreboard.cTHome : modScoreboard.cTVisitor);
+            Softball_Scoreboard_Pro.My.MyProject.Forms.frmController.lblPitchTeam.Text = lblPitchTeam.Text;
+        }
+
+        internal void Base1Toggle()
+        {
+            Base1.Lit = !Base1.Lit;
+        }
+
+        internal void Base2Toggle()
+        {
+            Base2.Lit = !Base2.Lit;
+        }
+
+        internal void Base3Toggle()
+        {
+            Base3.Lit = !Base3.Lit;
+        }
+
+        internal void BatterNew()
+        {
+            hBall.Value = "0";
+            hStrike.Value = "0";
+        }
+
+        internal void PitcherNew()
+        {
+            hPitchCountAtBat.Value = "0";
+        }
+
+        /// <summary>
+        /// The pitching team swaps: the count of the team that pitched is kept, and the other team's comes back.
+        /// </summary>
+        internal void InningNextHalf()
+        {
+            hBall.Value = "0";
+            hStrike.Value = "0";
+            hOut.Value = "0";
+            Base1.Lit = false;
+            Base2.Lit = false;
+            Base3.Lit = false;
+            if (PitchingTeamIsHome)
+            {
+                PitchCountHome = hPitchCountAtBat.Value;
+                hPitchCountAtBat.Value = PitchCountVisitor;
+            }
+            else
+            {
+                PitchCountVisitor = hPitchCountAtBat.Value;
+                hPitchCountAtBat.Value = PitchCountHome;
+            }
+            PitchingTeamIsHome = !PitchingTeamIsHome;
+            UpdatePitchTeamName();
+        }
+
+        internal void ShowHelp()
+        {
+            Help.Show();
+        }
+
+        /// <summary>
+        /// On OK both option stores are saved, applied to both windows and handed to the web remote.
+        /// </summary>
+        internal void ShowOptions()
+        {
+            if (MD.Options.OptionStore.ShowEditor(null, modScoreboard.SBOptions, modScoreboard.m_oRemoteOptions) == global::System.Windows.Forms.DialogResult.OK)
+            {
+                modScoreboard.SBOptions.SaveToRegistry(modScoreboard.cProgramName);
+                ApplyOptions();
+                MD.HttpRemote.HttpRemoteServer remoteServer = m_oRemoteServer;
+                // The server stops first, so a changed port or login takes effect when it starts again.
+                remoteServer.Running = false;
+                RemoteConfigureServerFromOptions(ref remoteServer, ref modScoreboard.m_oRemoteOptions);
+                string remoteRegistryKey = modScoreboard.cProgramName;
+                RemoteSetServerRunning(Conversions.ToBoolean(modScoreboard.m_oRemoteOptions.get_Text(modScoreboard.cTRemoteRunning)),
+                    ref remoteServer, ref modScoreboard.m_oRemoteOptions, ref remoteRegistryKey);
+                m_oRemoteServer = remoteServer;
+            }
+        }
+
+        internal void BuzzerStart()
+        {
+            // A held key repeats KeyDown: the loop already playing goes on.
+            if (!psBuzzer.IsLooping)
+            {
+                psBuzzer.PlayLoop(modScoreboard.SBOptions.get_Sound(modScoreboard.cSBuzzer));
+            }
+        }
+
+        internal void BuzzerStop()
+        {
+            psBuzzer.Stop();
+        }
+
+        internal void HornStart()
+        {
+            if (!psHorn.IsLooping)
+            {
+                psHorn.PlayLoop(modScoreboard.SBOptions.get_Sound(modScoreboard.cSHorn));
+            }
+        }
+
+        internal void HornStop()
+        {
+            psHorn.Stop();
+        }
+
+        /// <summary>
+        /// The keys of both windows: the control screen forwards its own here.
+        /// </summary>
+        internal void frmScoreboard_KeyDown(object sender, global::System.Windows.Forms.KeyEventArgs e)
+        {
+            MD.Options.OptionStore Options = modScoreboard.SBOptions;
+            global::System.Windows.Forms.Keys Key = e.KeyCode;
+            if (Key == global::System.Windows.Forms.Keys.F1)
+                ShowHelp();
+            else if (Key == global::System.Windows.Forms.Keys.F2)
+                ShowOptions();
+            else if (Key == global::System.Windows.Forms.Keys.F11)
+            {
+                m_oWindowState.FlipFullScreen();
+                MyHighlight.SelectedElement(null, false);
+            }
+            else if (Key == Options.get_Key(modScoreboard.cKBallCountPlus1))
+                hBall.Value = Conversions.ToString(Conversion.Val(hBall.Value) + 1);
+            else if (Key == Options.get_Key(modScoreboard.cKStrikeCountPlus1))
+                hStrike.Value = Conversions.ToString(Conversion.Val(hStrike.Value) + 1);
+            else if (Key == Options.get_Key(modScoreboard.cKOutCountPlus1))
+                hOut.Value = Conversions.ToString(Conversion.Val(hOut.Value) + 1);
+            else if (Key == Options.get_Key(modScoreboard.cKPitchCountPlus1))
+                hPitchCountAtBat.Value = Conversions.ToString(Conversion.Val(hPitchCountAtBat.Value) + 1);
+            else if (Key == Options.get_Key(modScoreboard.cKNewBatter))
+                BatterNew();
+            else if (Key == Options.get_Key(modScoreboard.cKNewInning))
+                InningNextHalf();
+            else if (Key == Options.get_Key(modScoreboard.cKNewPitcher))
+                PitcherNew();
+            else if (Key == Options.get_Key(modScoreboard.cKNewGame))
+                NewGameWithPrompt();
+            else if (Key == Options.get_Key(modScoreboard.cKBuzzer))
+                BuzzerStart();
+            else if (Key == Options.get_Key(modScoreboard.cKHorn))
+                HornStart();
+            else if (Key == Options.get_Key(modScoreboard.cKClearValue))
+                ClearSelectedValue(((global::System.Windows.Forms.Form)sender).ActiveControl);
+        }
+
+        internal void frmScoreboard_KeyUp(object sender, global::System.Windows.Forms.KeyEventArgs e)
+        {
+            if (e.KeyCode == modScoreboard.SBOptions.get_Key(modScoreboard.cKBuzzer))
+                BuzzerStop();
+            else if (e.KeyCode == modScoreboard.SBOptions.get_Key(modScoreboard.cKHorn))
+                HornStop();
+        }
+
+        /// <summary>
+        /// Blanks the number whose display is selected, in either window (both use the same display names).
+        /// The runs totals are worked out, not entered, so they are left alone.
+        /// </summary>
+        private void ClearSelectedValue(global::System.Windows.Forms.Control Selected)
+        {
+            MD.Handlers.NumberHandler[] Handlers = { hPitchCountAtBat, hBall, hStrike, hOut, hScore1H, hScore1V, hScore2H, hScore2V, hScore3H, hScore3V, hScore4H, hScore4V, hScore5H, hScore5V, hScore6H, hScore6V, hScore7H, hScore7V };
+            MD.LED.LEDNumber[] Displays = { lednPitchCountAtBat, lednBall, lednStrike, lednOut, lednScore1H, lednScore1V, lednScore2H, lednScore2V, lednScore3H, lednScore3V, lednScore4H, lednScore4V, lednScore5H, lednScore5V, lednScore6H, lednScore6V, lednScore7H, lednScore7V };
+            int Index = Selected == null ? -1 : global::System.Array.FindIndex(Displays, Display => Display.Name == Selected.Name);
+            if (Index >= 0)
+            {
+                Handlers[Index].Value = "";
+            }
+        }
+
+        private bool m_bClosing;
+
+        /// <summary>
+        /// The Exit button and closing either window end the program: both windows close. The flag keeps the
+        /// second window's closing from coming back here.
+        /// </summary>
+        internal void CloseScoreboard(ref global::System.Windows.Forms.FormClosingEventArgs e)
+        {
+            if (m_bClosing)
+                return;
+            m_bClosing = true;
+            Softball_Scoreboard_Pro.My.MyProject.Forms.frmController.Close();
+            Close();
+        }
+
+        private void frmScoreboard_FormClosing(object sender, global::System.Windows.Forms.FormClosingEventArgs e)
+        {
+            CloseScoreboard(ref e);
+        }
+
+        private void frmScoreboard_FormClosed(object sender, global::System.Windows.Forms.FormClosedEventArgs e)
+        {
+            if (modScoreboard.SaveWindowState() && m_oWindowState != null)
+            {
+                m_oWindowState.Save();
+            }
+            m_oRemoteServer.Running = false;
+            psBuzzer.Stop();
+            psHorn.Stop();
+        }
+
         private void DisallowedKeys(MD.Options.OptionStore SBOptionStore)
         {
             // Keys in this list cannot be assigned as shortcuts. The list covers digits, keypad

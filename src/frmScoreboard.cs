@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Resources;
@@ -111,6 +112,772 @@ namespace Softball_Scoreboard_Pro
         private System.Windows.Forms.Label _lblPitchTeam;
 
         internal MD.Common.HelpFile Help;
+
+        /// <summary>
+        /// The board the spectators see: the same controls as the control screen's board, without its buttons.
+        /// </summary>
+        [System.Diagnostics.DebuggerStepThrough]
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            lblTitle = new Label();
+            lblPitchCount = new Label();
+            lblPitchTeam = new Label();
+            lblBall = new Label();
+            lblStrike = new Label();
+            lblOut = new Label();
+            lblField = new Label();
+            lblInnings = new Label();
+            lblInning1 = new Label();
+            lblInning2 = new Label();
+            lblInning3 = new Label();
+            lblInning4 = new Label();
+            lblInning5 = new Label();
+            lblInning6 = new Label();
+            lblInning7 = new Label();
+            lblRuns = new Label();
+            lblTeamNameVisitor = new Label();
+            lblTeamNameHome = new Label();
+            lednPitchCountAtBat = new MD.LED.LEDNumber();
+            lednBall = new MD.LED.LEDNumber();
+            lednStrike = new MD.LED.LEDNumber();
+            lednOut = new MD.LED.LEDNumber();
+            lednScore1V = new MD.LED.LEDNumber();
+            lednScore2V = new MD.LED.LEDNumber();
+            lednScore3V = new MD.LED.LEDNumber();
+            lednScore4V = new MD.LED.LEDNumber();
+            lednScore5V = new MD.LED.LEDNumber();
+            lednScore6V = new MD.LED.LEDNumber();
+            lednScore7V = new MD.LED.LEDNumber();
+            lednScore1H = new MD.LED.LEDNumber();
+            lednScore2H = new MD.LED.LEDNumber();
+            lednScore3H = new MD.LED.LEDNumber();
+            lednScore4H = new MD.LED.LEDNumber();
+            lednScore5H = new MD.LED.LEDNumber();
+            lednScore6H = new MD.LED.LEDNumber();
+            lednScore7H = new MD.LED.LEDNumber();
+            lednRunsV = new MD.LED.LEDNumber();
+            lednRunsH = new MD.LED.LEDNumber();
+            picTeamLogoVisitor = new PictureBox();
+            picTeamLogoHome = new PictureBox();
+            pnlField = new Panel();
+            diaBase1 = new MD.Common.DiamondShape();
+            diaBase2 = new MD.Common.DiamondShape();
+            diaBase3 = new MD.Common.DiamondShape();
+            MyHighlight = new MD.Common.Highlight();
+            shpOuter = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
+            ShapeContainer1 = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
+            tmrReg = new Timer(components);
+            ((System.ComponentModel.ISupportInitialize)picTeamLogoVisitor).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)picTeamLogoHome).BeginInit();
+            pnlField.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // lblTitle
+            // 
+            lblTitle.Font = new Font("Microsoft Sans Serif", 36F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblTitle.ForeColor = Color.White;
+            lblTitle.Location = new Point(8, 0);
+            lblTitle.Name = "lblTitle";
+            lblTitle.Size = new Size(944, 66);
+            lblTitle.TabIndex = 100;
+            lblTitle.Text = "Field Name";
+            lblTitle.TextAlign = ContentAlignment.MiddleCenter;
+            lblTitle.UseMnemonic = false;
+            // 
+            // lblPitchCount
+            // 
+            lblPitchCount.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblPitchCount.ForeColor = Color.White;
+            lblPitchCount.Location = new Point(30, 84);
+            lblPitchCount.Name = "lblPitchCount";
+            lblPitchCount.Size = new Size(200, 40);
+            lblPitchCount.TabIndex = 101;
+            lblPitchCount.Text = "AT BAT";
+            lblPitchCount.TextAlign = ContentAlignment.BottomCenter;
+            lblPitchCount.UseMnemonic = false;
+            // 
+            // lednPitchCountAtBat
+            // 
+            lednPitchCountAtBat.BackColor = Color.Black;
+            lednPitchCountAtBat.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednPitchCountAtBat.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednPitchCountAtBat.FontSize = 50;
+            lednPitchCountAtBat.ForeColor = Color.Red;
+            lednPitchCountAtBat.Location = new Point(45, 128);
+            lednPitchCountAtBat.MaxValue = 199L;
+            lednPitchCountAtBat.Name = "lednPitchCountAtBat";
+            lednPitchCountAtBat.PaddingHoriz = 7;
+            lednPitchCountAtBat.PaddingVertical = 7;
+            lednPitchCountAtBat.Size = new Size(170, 96);
+            lednPitchCountAtBat.Spacing = 10;
+            lednPitchCountAtBat.TabIndex = 0;
+            lednPitchCountAtBat.Text = "0";
+            // 
+            // lblPitchTeam
+            // 
+            lblPitchTeam.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblPitchTeam.ForeColor = Color.White;
+            lblPitchTeam.Location = new Point(30, 228);
+            lblPitchTeam.Name = "lblPitchTeam";
+            lblPitchTeam.Size = new Size(200, 30);
+            lblPitchTeam.TabIndex = 102;
+            lblPitchTeam.Text = "Home";
+            lblPitchTeam.TextAlign = ContentAlignment.MiddleCenter;
+            lblPitchTeam.UseMnemonic = false;
+            // 
+            // lblBall
+            // 
+            lblBall.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblBall.ForeColor = Color.White;
+            lblBall.Location = new Point(250, 84);
+            lblBall.Name = "lblBall";
+            lblBall.Size = new Size(160, 40);
+            lblBall.TabIndex = 103;
+            lblBall.Text = "BALL";
+            lblBall.TextAlign = ContentAlignment.BottomCenter;
+            lblBall.UseMnemonic = false;
+            // 
+            // lednBall
+            // 
+            lednBall.BackColor = Color.Black;
+            lednBall.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednBall.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednBall.FontSize = 50;
+            lednBall.ForeColor = Color.Red;
+            lednBall.Location = new Point(290, 128);
+            lednBall.MaxValue = 9L;
+            lednBall.Name = "lednBall";
+            lednBall.PaddingHoriz = 7;
+            lednBall.PaddingVertical = 7;
+            lednBall.Size = new Size(80, 96);
+            lednBall.Spacing = 10;
+            lednBall.TabIndex = 1;
+            lednBall.Text = "0";
+            // 
+            // lblStrike
+            // 
+            lblStrike.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblStrike.ForeColor = Color.White;
+            lblStrike.Location = new Point(420, 84);
+            lblStrike.Name = "lblStrike";
+            lblStrike.Size = new Size(160, 40);
+            lblStrike.TabIndex = 104;
+            lblStrike.Text = "STRIKE";
+            lblStrike.TextAlign = ContentAlignment.BottomCenter;
+            lblStrike.UseMnemonic = false;
+            // 
+            // lednStrike
+            // 
+            lednStrike.BackColor = Color.Black;
+            lednStrike.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednStrike.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednStrike.FontSize = 50;
+            lednStrike.ForeColor = Color.Red;
+            lednStrike.Location = new Point(460, 128);
+            lednStrike.MaxValue = 9L;
+            lednStrike.Name = "lednStrike";
+            lednStrike.PaddingHoriz = 7;
+            lednStrike.PaddingVertical = 7;
+            lednStrike.Size = new Size(80, 96);
+            lednStrike.Spacing = 10;
+            lednStrike.TabIndex = 2;
+            lednStrike.Text = "0";
+            // 
+            // lblOut
+            // 
+            lblOut.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblOut.ForeColor = Color.White;
+            lblOut.Location = new Point(590, 84);
+            lblOut.Name = "lblOut";
+            lblOut.Size = new Size(160, 40);
+            lblOut.TabIndex = 105;
+            lblOut.Text = "OUT";
+            lblOut.TextAlign = ContentAlignment.BottomCenter;
+            lblOut.UseMnemonic = false;
+            // 
+            // lednOut
+            // 
+            lednOut.BackColor = Color.Black;
+            lednOut.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednOut.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednOut.FontSize = 50;
+            lednOut.ForeColor = Color.Red;
+            lednOut.Location = new Point(630, 128);
+            lednOut.MaxValue = 9L;
+            lednOut.Name = "lednOut";
+            lednOut.PaddingHoriz = 7;
+            lednOut.PaddingVertical = 7;
+            lednOut.Size = new Size(80, 96);
+            lednOut.Spacing = 10;
+            lednOut.TabIndex = 3;
+            lednOut.Text = "0";
+            // 
+            // lblField
+            // 
+            lblField.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblField.ForeColor = Color.White;
+            lblField.Location = new Point(770, 84);
+            lblField.Name = "lblField";
+            lblField.Size = new Size(160, 40);
+            lblField.TabIndex = 106;
+            lblField.Text = "FIELD";
+            lblField.TextAlign = ContentAlignment.BottomCenter;
+            lblField.UseMnemonic = false;
+            // 
+            // pnlField
+            // 
+            pnlField.BackColor = Color.Black;
+            pnlField.Controls.Add(diaBase1);
+            pnlField.Controls.Add(diaBase2);
+            pnlField.Controls.Add(diaBase3);
+            pnlField.Location = new Point(790, 128);
+            pnlField.Name = "pnlField";
+            pnlField.Size = new Size(120, 96);
+            pnlField.TabIndex = 107;
+            pnlField.Visible = false;
+            // 
+            // diaBase1
+            // 
+            diaBase1.BackColor = Color.Yellow;
+            diaBase1.Location = new Point(72, 36);
+            diaBase1.Name = "diaBase1";
+            diaBase1.Size = new Size(40, 40);
+            diaBase1.TabIndex = 0;
+            diaBase1.TabStop = false;
+            // 
+            // diaBase2
+            // 
+            diaBase2.BackColor = Color.Yellow;
+            diaBase2.Location = new Point(40, 4);
+            diaBase2.Name = "diaBase2";
+            diaBase2.Size = new Size(40, 40);
+            diaBase2.TabIndex = 1;
+            diaBase2.TabStop = false;
+            // 
+            // diaBase3
+            // 
+            diaBase3.BackColor = Color.Yellow;
+            diaBase3.Location = new Point(8, 36);
+            diaBase3.Name = "diaBase3";
+            diaBase3.Size = new Size(40, 40);
+            diaBase3.TabIndex = 2;
+            diaBase3.TabStop = false;
+            // 
+            // lblInnings
+            // 
+            lblInnings.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblInnings.ForeColor = Color.White;
+            lblInnings.Location = new Point(30, 274);
+            lblInnings.Name = "lblInnings";
+            lblInnings.Size = new Size(300, 40);
+            lblInnings.TabIndex = 108;
+            lblInnings.Text = "INNINGS";
+            lblInnings.TextAlign = ContentAlignment.BottomLeft;
+            lblInnings.UseMnemonic = false;
+            // 
+            // lblInning1
+            // 
+            lblInning1.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblInning1.ForeColor = Color.White;
+            lblInning1.Location = new Point(340, 274);
+            lblInning1.Name = "lblInning1";
+            lblInning1.Size = new Size(56, 40);
+            lblInning1.TabIndex = 109;
+            lblInning1.Text = "1";
+            lblInning1.TextAlign = ContentAlignment.BottomCenter;
+            lblInning1.UseMnemonic = false;
+            // 
+            // lblInning2
+            // 
+            lblInning2.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblInning2.ForeColor = Color.White;
+            lblInning2.Location = new Point(406, 274);
+            lblInning2.Name = "lblInning2";
+            lblInning2.Size = new Size(56, 40);
+            lblInning2.TabIndex = 110;
+            lblInning2.Text = "2";
+            lblInning2.TextAlign = ContentAlignment.BottomCenter;
+            lblInning2.UseMnemonic = false;
+            // 
+            // lblInning3
+            // 
+            lblInning3.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblInning3.ForeColor = Color.White;
+            lblInning3.Location = new Point(472, 274);
+            lblInning3.Name = "lblInning3";
+            lblInning3.Size = new Size(56, 40);
+            lblInning3.TabIndex = 111;
+            lblInning3.Text = "3";
+            lblInning3.TextAlign = ContentAlignment.BottomCenter;
+            lblInning3.UseMnemonic = false;
+            // 
+            // lblInning4
+            // 
+            lblInning4.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblInning4.ForeColor = Color.White;
+            lblInning4.Location = new Point(538, 274);
+            lblInning4.Name = "lblInning4";
+            lblInning4.Size = new Size(56, 40);
+            lblInning4.TabIndex = 112;
+            lblInning4.Text = "4";
+            lblInning4.TextAlign = ContentAlignment.BottomCenter;
+            lblInning4.UseMnemonic = false;
+            // 
+            // lblInning5
+            // 
+            lblInning5.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblInning5.ForeColor = Color.White;
+            lblInning5.Location = new Point(604, 274);
+            lblInning5.Name = "lblInning5";
+            lblInning5.Size = new Size(56, 40);
+            lblInning5.TabIndex = 113;
+            lblInning5.Text = "5";
+            lblInning5.TextAlign = ContentAlignment.BottomCenter;
+            lblInning5.UseMnemonic = false;
+            // 
+            // lblInning6
+            // 
+            lblInning6.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblInning6.ForeColor = Color.White;
+            lblInning6.Location = new Point(670, 274);
+            lblInning6.Name = "lblInning6";
+            lblInning6.Size = new Size(56, 40);
+            lblInning6.TabIndex = 114;
+            lblInning6.Text = "6";
+            lblInning6.TextAlign = ContentAlignment.BottomCenter;
+            lblInning6.UseMnemonic = false;
+            // 
+            // lblInning7
+            // 
+            lblInning7.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblInning7.ForeColor = Color.White;
+            lblInning7.Location = new Point(736, 274);
+            lblInning7.Name = "lblInning7";
+            lblInning7.Size = new Size(56, 40);
+            lblInning7.TabIndex = 115;
+            lblInning7.Text = "7";
+            lblInning7.TextAlign = ContentAlignment.BottomCenter;
+            lblInning7.UseMnemonic = false;
+            // 
+            // lblRuns
+            // 
+            lblRuns.Font = new Font("Microsoft Sans Serif", 21.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblRuns.ForeColor = Color.White;
+            lblRuns.Location = new Point(812, 274);
+            lblRuns.Name = "lblRuns";
+            lblRuns.Size = new Size(128, 40);
+            lblRuns.TabIndex = 116;
+            lblRuns.Text = "TOTAL";
+            lblRuns.TextAlign = ContentAlignment.BottomCenter;
+            lblRuns.UseMnemonic = false;
+            // 
+            // picTeamLogoVisitor
+            // 
+            picTeamLogoVisitor.Location = new Point(30, 327);
+            picTeamLogoVisitor.Name = "picTeamLogoVisitor";
+            picTeamLogoVisitor.Size = new Size(84, 84);
+            picTeamLogoVisitor.SizeMode = PictureBoxSizeMode.Zoom;
+            picTeamLogoVisitor.TabIndex = 117;
+            picTeamLogoVisitor.TabStop = false;
+            // 
+            // lblTeamNameVisitor
+            // 
+            lblTeamNameVisitor.Font = new Font("Microsoft Sans Serif", 26.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblTeamNameVisitor.ForeColor = Color.White;
+            lblTeamNameVisitor.Location = new Point(118, 322);
+            lblTeamNameVisitor.Name = "lblTeamNameVisitor";
+            lblTeamNameVisitor.Size = new Size(216, 94);
+            lblTeamNameVisitor.TabIndex = 118;
+            lblTeamNameVisitor.Text = "Visitor Team";
+            lblTeamNameVisitor.TextAlign = ContentAlignment.MiddleLeft;
+            lblTeamNameVisitor.UseMnemonic = false;
+            // 
+            // lednScore1V
+            // 
+            lednScore1V.BackColor = Color.Black;
+            lednScore1V.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore1V.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore1V.FontSize = 30;
+            lednScore1V.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore1V.Location = new Point(340, 322);
+            lednScore1V.MaxValue = 9L;
+            lednScore1V.Name = "lednScore1V";
+            lednScore1V.PaddingHoriz = 5;
+            lednScore1V.PaddingVertical = 5;
+            lednScore1V.Size = new Size(56, 94);
+            lednScore1V.Spacing = 10;
+            lednScore1V.TabIndex = 4;
+            lednScore1V.Text = "";
+            // 
+            // lednScore2V
+            // 
+            lednScore2V.BackColor = Color.Black;
+            lednScore2V.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore2V.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore2V.FontSize = 30;
+            lednScore2V.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore2V.Location = new Point(406, 322);
+            lednScore2V.MaxValue = 9L;
+            lednScore2V.Name = "lednScore2V";
+            lednScore2V.PaddingHoriz = 5;
+            lednScore2V.PaddingVertical = 5;
+            lednScore2V.Size = new Size(56, 94);
+            lednScore2V.Spacing = 10;
+            lednScore2V.TabIndex = 5;
+            lednScore2V.Text = "";
+            // 
+            // lednScore3V
+            // 
+            lednScore3V.BackColor = Color.Black;
+            lednScore3V.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore3V.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore3V.FontSize = 30;
+            lednScore3V.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore3V.Location = new Point(472, 322);
+            lednScore3V.MaxValue = 9L;
+            lednScore3V.Name = "lednScore3V";
+            lednScore3V.PaddingHoriz = 5;
+            lednScore3V.PaddingVertical = 5;
+            lednScore3V.Size = new Size(56, 94);
+            lednScore3V.Spacing = 10;
+            lednScore3V.TabIndex = 6;
+            lednScore3V.Text = "";
+            // 
+            // lednScore4V
+            // 
+            lednScore4V.BackColor = Color.Black;
+            lednScore4V.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore4V.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore4V.FontSize = 30;
+            lednScore4V.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore4V.Location = new Point(538, 322);
+            lednScore4V.MaxValue = 9L;
+            lednScore4V.Name = "lednScore4V";
+            lednScore4V.PaddingHoriz = 5;
+            lednScore4V.PaddingVertical = 5;
+            lednScore4V.Size = new Size(56, 94);
+            lednScore4V.Spacing = 10;
+            lednScore4V.TabIndex = 7;
+            lednScore4V.Text = "";
+            // 
+            // lednScore5V
+            // 
+            lednScore5V.BackColor = Color.Black;
+            lednScore5V.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore5V.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore5V.FontSize = 30;
+            lednScore5V.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore5V.Location = new Point(604, 322);
+            lednScore5V.MaxValue = 9L;
+            lednScore5V.Name = "lednScore5V";
+            lednScore5V.PaddingHoriz = 5;
+            lednScore5V.PaddingVertical = 5;
+            lednScore5V.Size = new Size(56, 94);
+            lednScore5V.Spacing = 10;
+            lednScore5V.TabIndex = 8;
+            lednScore5V.Text = "";
+            // 
+            // lednScore6V
+            // 
+            lednScore6V.BackColor = Color.Black;
+            lednScore6V.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore6V.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore6V.FontSize = 30;
+            lednScore6V.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore6V.Location = new Point(670, 322);
+            lednScore6V.MaxValue = 9L;
+            lednScore6V.Name = "lednScore6V";
+            lednScore6V.PaddingHoriz = 5;
+            lednScore6V.PaddingVertical = 5;
+            lednScore6V.Size = new Size(56, 94);
+            lednScore6V.Spacing = 10;
+            lednScore6V.TabIndex = 9;
+            lednScore6V.Text = "";
+            // 
+            // lednScore7V
+            // 
+            lednScore7V.BackColor = Color.Black;
+            lednScore7V.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore7V.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore7V.FontSize = 30;
+            lednScore7V.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore7V.Location = new Point(736, 322);
+            lednScore7V.MaxValue = 9L;
+            lednScore7V.Name = "lednScore7V";
+            lednScore7V.PaddingHoriz = 5;
+            lednScore7V.PaddingVertical = 5;
+            lednScore7V.Size = new Size(56, 94);
+            lednScore7V.Spacing = 10;
+            lednScore7V.TabIndex = 10;
+            lednScore7V.Text = "";
+            // 
+            // lednRunsV
+            // 
+            lednRunsV.BackColor = Color.Black;
+            lednRunsV.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednRunsV.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednRunsV.FontSize = 30;
+            lednRunsV.ForeColor = Color.FromArgb(255, 128, 0);
+            lednRunsV.Location = new Point(822, 322);
+            lednRunsV.MaxValue = 99L;
+            lednRunsV.Name = "lednRunsV";
+            lednRunsV.PaddingHoriz = 5;
+            lednRunsV.PaddingVertical = 5;
+            lednRunsV.Size = new Size(108, 94);
+            lednRunsV.Spacing = 10;
+            lednRunsV.TabIndex = 11;
+            lednRunsV.Text = "";
+            // 
+            // picTeamLogoHome
+            // 
+            picTeamLogoHome.Location = new Point(30, 429);
+            picTeamLogoHome.Name = "picTeamLogoHome";
+            picTeamLogoHome.Size = new Size(84, 84);
+            picTeamLogoHome.SizeMode = PictureBoxSizeMode.Zoom;
+            picTeamLogoHome.TabIndex = 119;
+            picTeamLogoHome.TabStop = false;
+            // 
+            // lblTeamNameHome
+            // 
+            lblTeamNameHome.Font = new Font("Microsoft Sans Serif", 26.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblTeamNameHome.ForeColor = Color.White;
+            lblTeamNameHome.Location = new Point(118, 424);
+            lblTeamNameHome.Name = "lblTeamNameHome";
+            lblTeamNameHome.Size = new Size(216, 94);
+            lblTeamNameHome.TabIndex = 120;
+            lblTeamNameHome.Text = "Home Team";
+            lblTeamNameHome.TextAlign = ContentAlignment.MiddleLeft;
+            lblTeamNameHome.UseMnemonic = false;
+            // 
+            // lednScore1H
+            // 
+            lednScore1H.BackColor = Color.Black;
+            lednScore1H.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore1H.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore1H.FontSize = 30;
+            lednScore1H.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore1H.Location = new Point(340, 424);
+            lednScore1H.MaxValue = 9L;
+            lednScore1H.Name = "lednScore1H";
+            lednScore1H.PaddingHoriz = 5;
+            lednScore1H.PaddingVertical = 5;
+            lednScore1H.Size = new Size(56, 94);
+            lednScore1H.Spacing = 10;
+            lednScore1H.TabIndex = 12;
+            lednScore1H.Text = "";
+            // 
+            // lednScore2H
+            // 
+            lednScore2H.BackColor = Color.Black;
+            lednScore2H.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore2H.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore2H.FontSize = 30;
+            lednScore2H.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore2H.Location = new Point(406, 424);
+            lednScore2H.MaxValue = 9L;
+            lednScore2H.Name = "lednScore2H";
+            lednScore2H.PaddingHoriz = 5;
+            lednScore2H.PaddingVertical = 5;
+            lednScore2H.Size = new Size(56, 94);
+            lednScore2H.Spacing = 10;
+            lednScore2H.TabIndex = 13;
+            lednScore2H.Text = "";
+            // 
+            // lednScore3H
+            // 
+            lednScore3H.BackColor = Color.Black;
+            lednScore3H.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore3H.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore3H.FontSize = 30;
+            lednScore3H.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore3H.Location = new Point(472, 424);
+            lednScore3H.MaxValue = 9L;
+            lednScore3H.Name = "lednScore3H";
+            lednScore3H.PaddingHoriz = 5;
+            lednScore3H.PaddingVertical = 5;
+            lednScore3H.Size = new Size(56, 94);
+            lednScore3H.Spacing = 10;
+            lednScore3H.TabIndex = 14;
+            lednScore3H.Text = "";
+            // 
+            // lednScore4H
+            // 
+            lednScore4H.BackColor = Color.Black;
+            lednScore4H.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore4H.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore4H.FontSize = 30;
+            lednScore4H.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore4H.Location = new Point(538, 424);
+            lednScore4H.MaxValue = 9L;
+            lednScore4H.Name = "lednScore4H";
+            lednScore4H.PaddingHoriz = 5;
+            lednScore4H.PaddingVertical = 5;
+            lednScore4H.Size = new Size(56, 94);
+            lednScore4H.Spacing = 10;
+            lednScore4H.TabIndex = 15;
+            lednScore4H.Text = "";
+            // 
+            // lednScore5H
+            // 
+            lednScore5H.BackColor = Color.Black;
+            lednScore5H.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore5H.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore5H.FontSize = 30;
+            lednScore5H.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore5H.Location = new Point(604, 424);
+            lednScore5H.MaxValue = 9L;
+            lednScore5H.Name = "lednScore5H";
+            lednScore5H.PaddingHoriz = 5;
+            lednScore5H.PaddingVertical = 5;
+            lednScore5H.Size = new Size(56, 94);
+            lednScore5H.Spacing = 10;
+            lednScore5H.TabIndex = 16;
+            lednScore5H.Text = "";
+            // 
+            // lednScore6H
+            // 
+            lednScore6H.BackColor = Color.Black;
+            lednScore6H.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore6H.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore6H.FontSize = 30;
+            lednScore6H.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore6H.Location = new Point(670, 424);
+            lednScore6H.MaxValue = 9L;
+            lednScore6H.Name = "lednScore6H";
+            lednScore6H.PaddingHoriz = 5;
+            lednScore6H.PaddingVertical = 5;
+            lednScore6H.Size = new Size(56, 94);
+            lednScore6H.Spacing = 10;
+            lednScore6H.TabIndex = 17;
+            lednScore6H.Text = "";
+            // 
+            // lednScore7H
+            // 
+            lednScore7H.BackColor = Color.Black;
+            lednScore7H.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednScore7H.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednScore7H.FontSize = 30;
+            lednScore7H.ForeColor = Color.FromArgb(255, 128, 0);
+            lednScore7H.Location = new Point(736, 424);
+            lednScore7H.MaxValue = 9L;
+            lednScore7H.Name = "lednScore7H";
+            lednScore7H.PaddingHoriz = 5;
+            lednScore7H.PaddingVertical = 5;
+            lednScore7H.Size = new Size(56, 94);
+            lednScore7H.Spacing = 10;
+            lednScore7H.TabIndex = 18;
+            lednScore7H.Text = "";
+            // 
+            // lednRunsH
+            // 
+            lednRunsH.BackColor = Color.Black;
+            lednRunsH.DigitType = MD.LED.LEDTypeEnum.Segments;
+            lednRunsH.FontDigitFont = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lednRunsH.FontSize = 30;
+            lednRunsH.ForeColor = Color.FromArgb(255, 128, 0);
+            lednRunsH.Location = new Point(822, 424);
+            lednRunsH.MaxValue = 99L;
+            lednRunsH.Name = "lednRunsH";
+            lednRunsH.PaddingHoriz = 5;
+            lednRunsH.PaddingVertical = 5;
+            lednRunsH.Size = new Size(108, 94);
+            lednRunsH.Spacing = 10;
+            lednRunsH.TabIndex = 19;
+            lednRunsH.Text = "";
+            // 
+            // MyHighlight
+            // 
+            MyHighlight.BackColor = Color.FromArgb(255, 128, 0);
+            MyHighlight.HideHighlight = false;
+            MyHighlight.Location = new Point(0, 0);
+            MyHighlight.Name = "MyHighlight";
+            MyHighlight.Size = new Size(60, 24);
+            MyHighlight.TabIndex = 121;
+            MyHighlight.TabStop = false;
+            MyHighlight.Thickness = 0L;
+            MyHighlight.ThicknessProportion = 1F;
+            // 
+            // shpOuter
+            // 
+            shpOuter.BorderColor = Color.White;
+            shpOuter.BorderWidth = 7;
+            shpOuter.Location = new Point(12, 72);
+            shpOuter.Name = "shpOuter";
+            shpOuter.SelectionColor = Color.Transparent;
+            shpOuter.Size = new Size(936, 456);
+            // 
+            // ShapeContainer1
+            // 
+            ShapeContainer1.Location = new Point(0, 0);
+            ShapeContainer1.Margin = new Padding(0);
+            ShapeContainer1.Name = "ShapeContainer1";
+            ShapeContainer1.Shapes.AddRange(new Microsoft.VisualBasic.PowerPacks.Shape[] { shpOuter });
+            ShapeContainer1.Size = new Size(960, 540);
+            ShapeContainer1.TabIndex = 122;
+            ShapeContainer1.TabStop = false;
+            // 
+            // tmrReg
+            // 
+            tmrReg.Interval = 240000;
+            // 
+            // frmScoreboard
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.BackColor = Color.FromArgb(64, 64, 64);
+            this.ClientSize = new Size(960, 540);
+            this.Controls.Add(MyHighlight);
+            this.Controls.Add(lblTitle);
+            this.Controls.Add(lblPitchCount);
+            this.Controls.Add(lblPitchTeam);
+            this.Controls.Add(lblBall);
+            this.Controls.Add(lblStrike);
+            this.Controls.Add(lblOut);
+            this.Controls.Add(lblField);
+            this.Controls.Add(lblInnings);
+            this.Controls.Add(lblInning1);
+            this.Controls.Add(lblInning2);
+            this.Controls.Add(lblInning3);
+            this.Controls.Add(lblInning4);
+            this.Controls.Add(lblInning5);
+            this.Controls.Add(lblInning6);
+            this.Controls.Add(lblInning7);
+            this.Controls.Add(lblRuns);
+            this.Controls.Add(lblTeamNameVisitor);
+            this.Controls.Add(lblTeamNameHome);
+            this.Controls.Add(lednPitchCountAtBat);
+            this.Controls.Add(lednBall);
+            this.Controls.Add(lednStrike);
+            this.Controls.Add(lednOut);
+            this.Controls.Add(lednScore1V);
+            this.Controls.Add(lednScore2V);
+            this.Controls.Add(lednScore3V);
+            this.Controls.Add(lednScore4V);
+            this.Controls.Add(lednScore5V);
+            this.Controls.Add(lednScore6V);
+            this.Controls.Add(lednScore7V);
+            this.Controls.Add(lednScore1H);
+            this.Controls.Add(lednScore2H);
+            this.Controls.Add(lednScore3H);
+            this.Controls.Add(lednScore4H);
+            this.Controls.Add(lednScore5H);
+            this.Controls.Add(lednScore6H);
+            this.Controls.Add(lednScore7H);
+            this.Controls.Add(lednRunsV);
+            this.Controls.Add(lednRunsH);
+            this.Controls.Add(picTeamLogoVisitor);
+            this.Controls.Add(picTeamLogoHome);
+            this.Controls.Add(pnlField);
+            this.Controls.Add(ShapeContainer1);
+            this.KeyPreview = true;
+            this.Name = "frmScoreboard";
+            this.Text = "Softball Scoreboard Pro";
+            ((System.ComponentModel.ISupportInitialize)picTeamLogoVisitor).EndInit();
+            ((System.ComponentModel.ISupportInitialize)picTeamLogoHome).EndInit();
+            pnlField.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
 
         /// <summary>
         /// DebuggerNonUserCode lets the debugger step over this method when only user code is being
