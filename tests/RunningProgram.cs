@@ -1,0 +1,63 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Softball_Scoreboard_Pro;
+using Softball_Scoreboard_Pro.My;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// The program started as its entry point starts it, on a UI thread of its own, from a clean registry: the splash is
+/// answered with Continue. Tests reach the forms through Ui, on that thread. Disposing closes the program.
+/// </summary>
+internal sealed class RunningProgram : IDisposable
+{
+    private readonly Thread mThread;
+
+    public RunningProgram()
+    {
+        Registry.CurrentUser.DeleteSubKeyTree(@"Software\" + modScoreboard.cProgramName, false);
+        mThread = new Thread(MyApplication.Main) { IsBackground = true };
+        mThread.SetApartmentState(ApartmentState.STA);
+        mThread.Start();
+        frmSplash splash = WaitFor(() => Application.OpenForms.OfType<frmSplash>().FirstOrDefault(f => f.Visible));
+        Ui(() => splash.btnOk.PerformClick());
+        WaitFor(() => Ui(() => Board.tmrReg.Enabled));
+    }
+
+    public frmScoreboard Board => Application.OpenForms.OfType<frmScoreboard>().First();
+
+    public frmController Controller => MyProject.Forms.frmController;
+
+    public bool Ended => !mThread.IsAlive;
+
+    public T Ui<T>(Func<T> Action) => (T)Board.Invoke(Action);
+
+    public void Ui(Action Action) => Board.Invoke(Action);
+
+    /// <summary>Lets the UI thread handle what is queued, then returns.</summary>
+    public void Settle() => Ui(() => Application.DoEvents());
+
+    public static T WaitFor<T>(Func<T> Found, int Seconds = 20)
+    {
+        DateTime Until = DateTime.Now.AddSeconds(Seconds);
+        while (true)
+        {
+            T Value = Found();
+            if (!Equals(Value, default(T)) || DateTime.Now > Until)
+                return Value;
+            Thread.Sleep(50);
+        }
+    }
+
+    public void Dispose()
+    {
+        if (!Ended)
+        {
+            try { Board.BeginInvoke(new Action(() => Board.Close())); } catch (InvalidOperationException) { }
+            mThread.Join(20000);
+        }
+    }
+}
