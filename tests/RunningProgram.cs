@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -16,14 +17,14 @@ internal sealed class RunningProgram : IDisposable
 {
     private readonly Thread mThread;
 
-    public RunningProgram()
+    public RunningProgram(Action<frmSplash> BeforeContinue = null)
     {
         Registry.CurrentUser.DeleteSubKeyTree(@"Software\" + modScoreboard.cProgramName, false);
         mThread = new Thread(MyApplication.Main) { IsBackground = true };
         mThread.SetApartmentState(ApartmentState.STA);
         mThread.Start();
         frmSplash splash = WaitFor(() => Application.OpenForms.OfType<frmSplash>().FirstOrDefault(f => f.Visible));
-        Ui(() => splash.btnOk.PerformClick());
+        Ui(() => { BeforeContinue?.Invoke(splash); splash.btnOk.PerformClick(); });
         WaitFor(() => Ui(() => Board.tmrReg.Enabled));
     }
 
@@ -39,6 +40,26 @@ internal sealed class RunningProgram : IDisposable
 
     /// <summary>Lets the UI thread handle what is queued, then returns.</summary>
     public void Settle() => Ui(() => Application.DoEvents());
+
+    /// <summary>A key pressed on a control, as the window system hands it on: the form sees it first (KeyPreview).</summary>
+    public void Press(Control Target, Keys Key)
+    {
+        Ui(() =>
+        {
+            foreach (int Msg in new[] { 0x100, 0x101 })
+            {
+                Message M = Message.Create(Target.Handle, Msg, (IntPtr)Key, IntPtr.Zero);
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Target, new object[] { M });
+            }
+        });
+    }
+
+    /// <summary>Starts what opens a modal window, and returns that window once it shows.</summary>
+    public T Modal<T>(Action Open, Func<T, bool> Which = null) where T : Form
+    {
+        Board.BeginInvoke(Open);
+        return WaitFor(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (Which == null || Which(f))));
+    }
 
     public static T WaitFor<T>(Func<T> Found, int Seconds = 20)
     {
