@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -15,14 +16,27 @@ using Softball_Scoreboard_Pro.My;
 /// </summary>
 internal sealed class RunningProgram : IDisposable
 {
-    private readonly Thread mThread;
+    /// <summary>
+    /// One UI thread runs every program a test starts, one after the other, as a process has one UI thread: Mono's
+    /// WinForms keeps the first UI thread's synchronization context for the whole process.
+    /// </summary>
+    private static readonly BlockingCollection<Action> Programs = StartUiThread();
+
+    private readonly ManualResetEventSlim mEnded = new ManualResetEventSlim();
+
+    private static BlockingCollection<Action> StartUiThread()
+    {
+        var Queue = new BlockingCollection<Action>();
+        var UiThread = new Thread(() => { foreach (Action Program in Queue.GetConsumingEnumerable()) Program(); }) { IsBackground = true };
+        UiThread.SetApartmentState(ApartmentState.STA);
+        UiThread.Start();
+        return Queue;
+    }
 
     public RunningProgram(Action<frmSplash> BeforeContinue = null)
     {
         Registry.CurrentUser.DeleteSubKeyTree(@"Software\" + modScoreboard.cProgramName, false);
-        mThread = new Thread(MyApplication.Main) { IsBackground = true };
-        mThread.SetApartmentState(ApartmentState.STA);
-        mThread.Start();
+        Programs.Add(() => { try { MyApplication.Main(); } finally { mEnded.Set(); } });
         frmSplash splash = WaitFor(() => Application.OpenForms.OfType<frmSplash>().FirstOrDefault(f => f.Visible));
         Ui(() => { BeforeContinue?.Invoke(splash); splash.btnOk.PerformClick(); });
         WaitFor(() => Ui(() => Board.tmrReg.Enabled));
@@ -32,7 +46,7 @@ internal sealed class RunningProgram : IDisposable
 
     public frmController Controller => MyProject.Forms.frmController;
 
-    public bool Ended => !mThread.IsAlive;
+    public bool Ended => mEnded.IsSet;
 
     public T Ui<T>(Func<T> Action) => (T)Board.Invoke(Action);
 
@@ -78,7 +92,7 @@ internal sealed class RunningProgram : IDisposable
         if (!Ended)
         {
             try { Board.BeginInvoke(new Action(() => Board.Close())); } catch (InvalidOperationException) { }
-            mThread.Join(20000);
+            mEnded.Wait(20000);
         }
     }
 }
