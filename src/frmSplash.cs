@@ -591,8 +591,16 @@ namespace Softball_Scoreboard_Pro
 
         private void lnkConfigureMultipleScreens_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Process.Start with a URL hands it to the shell, which opens the default browser.
-            System.Diagnostics.Process.Start("http://www.vendor.example/screensetup");
+            // Process.Start with a URL hands it to the shell, which opens the default browser. Mono's shell
+            // cannot open a URL: there the desktop's xdg-open gets it.
+            try
+            {
+                System.Diagnostics.Process.Start("http://www.vendor.example/screensetup");
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                System.Diagnostics.Process.Start("xdg-open", "http://www.vendor.example/screensetup");
+            }
         }
     }
 }

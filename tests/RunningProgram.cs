@@ -33,8 +33,9 @@ internal sealed class RunningProgram : IDisposable
         return Queue;
     }
 
-    public RunningProgram(Action<frmSplash> BeforeContinue = null)
+    public RunningProgram(Action<frmSplash> BeforeContinue = null, bool KeepSettings = false)
     {
+        if (!KeepSettings)
         Registry.CurrentUser.DeleteSubKeyTree(@"Software\" + modScoreboard.cProgramName, false);
         Programs.Add(() => { try { MyApplication.Main(); } finally { mEnded.Set(); } });
         frmSplash splash = WaitFor(() => Application.OpenForms.OfType<frmSplash>().FirstOrDefault(f => f.Visible));
@@ -58,13 +59,26 @@ internal sealed class RunningProgram : IDisposable
     /// <summary>A key pressed on a control, as the window system hands it on: the form sees it first (KeyPreview).</summary>
     public void Press(Control Target, Keys Key)
     {
+        Send(Target, 0x100, (IntPtr)Key, IntPtr.Zero);
+        Send(Target, 0x101, (IntPtr)Key, IntPtr.Zero);
+    }
+
+    /// <summary>The pointer at the middle of a control, and the left mouse button pressed there, and released when Release runs.</summary>
+    public void MouseDown(Control Target, Action Release = null)
+    {
+        IntPtr Where = (IntPtr)((Target.Height / 2 << 16) | Target.Width / 2);
+        Ui(() => Cursor.Position = Target.PointToScreen(new System.Drawing.Point(Target.Width / 2, Target.Height / 2)));
+        Send(Target, 0x201, (IntPtr)1, Where);
+        Release?.Invoke();
+        Send(Target, 0x202, IntPtr.Zero, Where);
+    }
+
+    private void Send(Control Target, int Msg, IntPtr WParam, IntPtr LParam)
+    {
         Ui(() =>
         {
-            foreach (int Msg in new[] { 0x100, 0x101 })
-            {
-                Message M = Message.Create(Target.Handle, Msg, (IntPtr)Key, IntPtr.Zero);
-                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Target, new object[] { M });
-            }
+            Message M = Message.Create(Target.Handle, Msg, WParam, LParam);
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Target, new object[] { M });
         });
     }
 
