@@ -366,13 +366,20 @@ namespace Softball_Scoreboard_Pro
             }
         }
 
+        private static readonly global::System.Collections.Generic.Dictionary<string, global::System.Drawing.Image> Pictures = new global::System.Collections.Generic.Dictionary<string, global::System.Drawing.Image>();
+
         /// <summary>
-        /// The picture option's file, or none when it is empty or the file is gone.
+        /// The picture option's file, or none when it is empty or the file is gone. Each file is read once, as
+        /// ApplyOptions runs on every resize.
         /// </summary>
         private static global::System.Drawing.Image LoadPicture(string Name)
         {
             string Path = modScoreboard.SBOptions.get_Picture(Name);
-            return global::System.IO.File.Exists(Path) ? global::System.Drawing.Image.FromFile(Path) : null;
+            if (!Pictures.ContainsKey(Path))
+            {
+                Pictures[Path] = global::System.IO.File.Exists(Path) ? global::System.Drawing.Image.FromFile(Path) : null;
+            }
+            return Pictures[Path];
         }
 
         /// <summary>

@@ -62,6 +62,11 @@ public class RemoteTests
             Assert.Equal(new[] { "0", "Visitor", "4", "4" }, Program.Ui(() => new[] { Program.Board.hBall.Value, Program.Board.lblPitchTeam.Text, Program.Board.lednScore3V.Text, Program.Board.lednRunsV.Text }));
             Send(Url, "change", "Ball=1");
             Assert.Equal("1", Program.Ui(() => Program.Board.lednBall.Text));
+
+            Send(Url, "click", "HornToggle=1");
+            Assert.True(SoundAndHelpTests.Looping(Program, "psHorn"));
+            Send(Url, "click", "HornToggle=1");
+            Assert.False(SoundAndHelpTests.Looping(Program, "psHorn"));
         }
     }
 

@@ -7,7 +7,7 @@ using Xunit;
 
 public class SoundAndHelpTests
 {
-    private static bool Looping(RunningProgram Program, string Player)
+    internal static bool Looping(RunningProgram Program, string Player)
     {
         return Program.Ui(() => ((PlaySound)typeof(frmScoreboard).GetField(Player, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Program.Board)).IsLooping);
     }

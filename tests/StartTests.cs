@@ -22,6 +22,15 @@ public class StartTests
     }
 
     [Fact]
+    public void TheStartUpCheckQuitsWithoutTheUnlimitedTrial()
+    {
+        var Licence = new MD.Registration.RegMain(modScoreboard.cProgramName, modScoreboard.cProgramCodeWITHControlScreenWebRemote, "1.0.0.0", modScoreboard.cWebsiteURL);
+        Assert.Equal(MD.Registration.RegMain.VerifyRegReturn.Quit, Licence.VerifyRegStartUp());
+        Licence.TrialUnlimited();
+        Assert.NotEqual(MD.Registration.RegMain.VerifyRegReturn.Quit, Licence.VerifyRegStartUp());
+    }
+
+    [Fact]
     public void TheSplashShowsTheProgramAndContinueSavesOpenHelp()
     {
         string[] Shown = null;
