@@ -312,8 +312,9 @@ namespace Softball_Scoreboard_Pro
                         Led.ForeColor = Options.get_Color(Led.Name.StartsWith("lednScore") || Led.Name.StartsWith("lednRuns") ? modScoreboard.cCScores : modScoreboard.cCInningStats);
                         Led.DigitType = Options.get_DigitType(modScoreboard.cDDigitType);
                     }
-                    else if (Item is global::System.Windows.Forms.Label)
+                    else if (Item is global::System.Windows.Forms.Label && Item.Name.Length > 0)
                     {
+                        // The board's own labels, all named; the unregistered notice has no name and keeps its colours.
                         Item.ForeColor = Options.get_Color(modScoreboard.cCText);
                     }
                 }

@@ -23,10 +23,7 @@ namespace MD.HttpRemote
     {
         private static readonly Dictionary<string, string> ContentTypes = new Dictionary<string, string>
         {
-            { ".html", "text/html; charset=utf-8" }, { ".htm", "text/html; charset=utf-8" },
-            { ".css", "text/css; charset=utf-8" }, { ".js", "application/javascript; charset=utf-8" },
-            { ".txt", "text/plain; charset=utf-8" }, { ".png", "image/png" }, { ".jpg", "image/jpeg" },
-            { ".gif", "image/gif" }, { ".ico", "image/x-icon" },
+            { ".html", "text/html; charset=utf-8" },
         };
 
         private readonly Dictionary<string, PageBindingContent> mPages = new Dictionary<string, PageBindingContent>();

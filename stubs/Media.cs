@@ -84,9 +84,11 @@ namespace MD.Common
         [DllImport("libasound.so.2")]
         private static extern int snd_pcm_close(IntPtr pcm);
 
-        /// <summary>Whether ALSA's default playback device opens, as Mono's SoundPlayer needs.</summary>
+        /// <summary>Whether ALSA's default playback device opens, as Mono's SoundPlayer needs on Unix; elsewhere true.</summary>
         private static bool HasSoundDevice()
         {
+            if (Environment.OSVersion.Platform != PlatformID.Unix)
+                return true;
             if (soundDevice == null)
             {
                 try

@@ -113,7 +113,13 @@ namespace MD.Registration
             var status = new Label { AutoSize = false, ForeColor = Color.DarkRed };
             link.LinkClicked += (s, e) =>
             {
-                try { Process.Start(string.IsNullOrEmpty(RegisterNowURL) ? websiteURL : RegisterNowURL); }
+                string url = string.IsNullOrEmpty(RegisterNowURL) ? websiteURL : RegisterNowURL;
+                try
+                {
+                    // Mono's shell cannot open a URL: there the desktop's xdg-open gets it.
+                    try { Process.Start(url); }
+                    catch (System.ComponentModel.Win32Exception) { Process.Start("xdg-open", url); }
+                }
                 catch (Exception ex) { status.Text = "Could not open the browser: " + ex.Message; }
             };
 

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using MD.Options;
@@ -21,11 +22,15 @@ public class OptionsTests
             {
                 Dialog.Controls.Find("Text_" + modScoreboard.cTTeamNameHome, true)[0].Text = "Eagles";
                 Dialog.Controls.Find("Text_" + modScoreboard.cTShowField, true)[0].Text = "1";
+                Dialog.Controls.Find("Color_" + modScoreboard.cCText, true)[0].BackColor = Color.DarkRed;
                 ((Button)Dialog.AcceptButton).PerformClick();
             });
             RunningProgram.WaitFor(() => Dialog.IsDisposed);
             Assert.Equal(new[] { "Eagles", "Eagles" }, Program.Ui(() => new[] { Program.Board.lblTeamNameHome.Text, Program.Controller.lblTeamNameHome.Text }));
             Assert.True(Program.Ui(() => Program.Board.pnlField.Visible && Program.Controller.pnlField.Visible));
+            Assert.Equal(Color.DarkRed, Program.Ui(() => Program.Board.lblTitle.ForeColor));
+            Label Notice = Program.Ui(() => Program.Board.Controls.OfType<Label>().Single(Item => Item.Text.EndsWith("unregistered trial copy")));
+            Assert.Equal(new[] { Color.White, Color.DarkRed }, Program.Ui(() => new[] { Notice.ForeColor, Notice.BackColor }));
 
             var Saved = new OptionStore();
             Saved.TextAdd(modScoreboard.cTTeamNameHome, "Home Team");

@@ -53,9 +53,6 @@ internal sealed class RunningProgram : IDisposable
 
     public void Ui(Action Action) => Board.Invoke(Action);
 
-    /// <summary>Lets the UI thread handle what is queued, then returns.</summary>
-    public void Settle() => Ui(() => Application.DoEvents());
-
     /// <summary>A key pressed on a control, as the window system hands it on: the form sees it first (KeyPreview).</summary>
     public void Press(Control Target, Keys Key)
     {

@@ -11,7 +11,8 @@ public class WindowTests
         using (var Program = new RunningProgram())
         {
             Color Lit = Program.Ui(() => modScoreboard.SBOptions.get_Color(modScoreboard.cCBases));
-            Program.Ui(() => { modScoreboard.SBOptions.set_Text(modScoreboard.cTShowField, "1"); Program.Board.ApplyOptions(); });
+            // The board at the screen's corner: a new window's default place can leave the diamond off the screen.
+            Program.Ui(() => { Program.Board.Location = Point.Empty; modScoreboard.SBOptions.set_Text(modScoreboard.cTShowField, "1"); Program.Board.ApplyOptions(); });
             Program.MouseDown(Program.Controller.diaBase1);
             Assert.Equal(new[] { Lit, Lit }, Program.Ui(() => new[] { Program.Board.diaBase1.BackColor, Program.Controller.diaBase1.BackColor }));
             Program.MouseDown(Program.Board.diaBase1);

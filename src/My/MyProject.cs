@@ -10,7 +10,7 @@ namespace Softball_Scoreboard_Pro.My
         internal static MyApplication Application { get; } = new MyApplication();
 
         /// <summary>
-        /// Default instances: each form is made on first use, and again after it was disposed. Setting one to null disposes it.
+        /// Default instances: each form is made on first use, and again after it was disposed.
         /// </summary>
         internal static class Forms
         {
@@ -21,19 +21,16 @@ namespace Softball_Scoreboard_Pro.My
             internal static frmScoreboard frmScoreboard
             {
                 get { return Create__Instance__(ref m_frmScoreboard); }
-                set { Dispose__Instance__(ref m_frmScoreboard, value); }
             }
 
             internal static frmController frmController
             {
                 get { return Create__Instance__(ref m_frmController); }
-                set { Dispose__Instance__(ref m_frmController, value); }
             }
 
             internal static frmSplash frmSplash
             {
                 get { return Create__Instance__(ref m_frmSplash); }
-                set { Dispose__Instance__(ref m_frmSplash, value); }
             }
 
             private static T Create__Instance__<T>(ref T Instance) where T : Form, new()
@@ -43,19 +40,6 @@ namespace Softball_Scoreboard_Pro.My
                     Instance = new T();
                 }
                 return Instance;
-            }
-
-            private static void Dispose__Instance__<T>(ref T Instance, T Value) where T : Form
-            {
-                if (Value != null && !ReferenceEquals(Value, Instance))
-                {
-                    throw new ArgumentException("Property can only be set to Nothing");
-                }
-                if (Value == null && Instance != null)
-                {
-                    Instance.Dispose();
-                    Instance = null;
-                }
             }
         }
     }
