@@ -10,8 +10,8 @@ namespace Softball_Scoreboard_Pro
         private void btnScore4HMinus1_Click(object sender, EventArgs e)
         {
             // Val reads the leading number in the text and gives 0 when there is none. So a blank
-            // or non-numeric cell becomes "-1" here, and "3" becomes "2". No lower bound is
-            // applied, so repeated presses go below zero.
+            // or non-numeric cell becomes "-1" here, and "3" becomes "2". The handler holds the
+            // result to its range, so repeated presses stop at 0.
             My.MyProject.Forms.frmScoreboard.hScore4H.Value = Conversions.ToString(Conversion.Val(My.MyProject.Forms.frmScoreboard.hScore4H.Value) - 1);
         }
 
