@@ -93,7 +93,7 @@ namespace Softball_Scoreboard_Pro
             // 
             // PictureBox1
             // 
-            PictureBox1.Image = (System.Drawing.Image)Softball_Scoreboard_Pro.My.Resources.Resources.baseball;
+            PictureBox1.Image = Softball_Scoreboard_Pro.My.Resources.Resources.baseball;
             PictureBox1.Location = new System.Drawing.Point(7, 53);
             PictureBox1.Name = "PictureBox1";
             PictureBox1.Size = new System.Drawing.Size(180, 180);

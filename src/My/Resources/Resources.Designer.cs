@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.Resources;
-using System.Runtime.CompilerServices;
 
 namespace Softball_Scoreboard_Pro.My.Resources
 {
@@ -23,12 +22,11 @@ namespace Softball_Scoreboard_Pro.My.Resources
     {
       get
       {
-        if (object.ReferenceEquals((object) Softball_Scoreboard_Pro.My.Resources.Resources.resourceMan, (object) null))
+        if (object.ReferenceEquals(resourceMan, null))
         {
-          ResourceManager resourceManager = new ResourceManager("Softball_Scoreboard_Pro.Resources", typeof (Softball_Scoreboard_Pro.My.Resources.Resources).Assembly);
-          Softball_Scoreboard_Pro.My.Resources.Resources.resourceMan = resourceManager;
+          resourceMan = new ResourceManager("Softball_Scoreboard_Pro.Resources", typeof (Resources).Assembly);
         }
-        return Softball_Scoreboard_Pro.My.Resources.Resources.resourceMan;
+        return resourceMan;
       }
     }
 
@@ -37,11 +35,11 @@ namespace Softball_Scoreboard_Pro.My.Resources
     {
       get
       {
-        return Softball_Scoreboard_Pro.My.Resources.Resources.resourceCulture;
+        return resourceCulture;
       }
       set
       {
-        Softball_Scoreboard_Pro.My.Resources.Resources.resourceCulture = value;
+        resourceCulture = value;
       }
     }
 
@@ -49,8 +47,7 @@ namespace Softball_Scoreboard_Pro.My.Resources
     {
       get
       {
-        object objectValue = RuntimeHelpers.GetObjectValue(Softball_Scoreboard_Pro.My.Resources.Resources.ResourceManager.GetObject("baseball", Softball_Scoreboard_Pro.My.Resources.Resources.resourceCulture));
-        return (Bitmap) objectValue;
+        return (Bitmap) ResourceManager.GetObject("baseball", resourceCulture);
       }
     }
 
@@ -58,7 +55,7 @@ namespace Softball_Scoreboard_Pro.My.Resources
     {
       get
       {
-        return Softball_Scoreboard_Pro.My.Resources.Resources.ResourceManager.GetString("index", Softball_Scoreboard_Pro.My.Resources.Resources.resourceCulture);
+        return ResourceManager.GetString("index", resourceCulture);
       }
     }
   }
