@@ -636,7 +636,7 @@ namespace Softball_Scoreboard_Pro
 			m_oStretch = new Stretch(ref oStretchControl, ref oStretchExclude);
 			m_oStretch.RecordProps();
 			//Store the window state
-			string sTitle = "Softball Scoreboard Pro";
+			string sTitle = modScoreboard.cProgramName;
 			string sWindowName = cWindowName;
 			Form oForm = this;
 			m_oWindowState = new MD.Common.WindowState(ref sTitle, ref sWindowName, ref oForm);

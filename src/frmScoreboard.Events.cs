@@ -39,57 +39,57 @@ namespace Softball_Scoreboard_Pro
             DisallowedKeys(modScoreboard.SBOptions);
             // These are defaults only. LoadFromRegistry runs after them so stored settings replace
             // them, and a setting never stored keeps its value from here.
-            modScoreboard.SBOptions.KeyAdd("BallCountPlus1", global::System.Windows.Forms.Keys.F5);
-            modScoreboard.SBOptions.KeyAdd("StrikeCountPlus1", global::System.Windows.Forms.Keys.F6);
-            modScoreboard.SBOptions.KeyAdd("OutCountPlus1", global::System.Windows.Forms.Keys.F7);
-            modScoreboard.SBOptions.KeyAdd("PitchCountPlus1", global::System.Windows.Forms.Keys.F8);
-            modScoreboard.SBOptions.KeyAdd("Buzzer", global::System.Windows.Forms.Keys.B);
-            modScoreboard.SBOptions.KeyAdd("Horn", global::System.Windows.Forms.Keys.H);
-            modScoreboard.SBOptions.KeyAdd("ClearValue", global::System.Windows.Forms.Keys.Back);
-            modScoreboard.SBOptions.KeyAdd("NewBatter", global::System.Windows.Forms.Keys.F3);
-            modScoreboard.SBOptions.KeyAdd("NewInning", global::System.Windows.Forms.Keys.F4);
-            modScoreboard.SBOptions.KeyAdd("NewPitcher", global::System.Windows.Forms.Keys.F9);
-            modScoreboard.SBOptions.KeyAdd("NewGame", global::System.Windows.Forms.Keys.N);
-            modScoreboard.SBOptions.ColorAdd("FormBackground", global::System.Drawing.Color.FromArgb(64, 64, 64));
-            modScoreboard.SBOptions.ColorAdd("NumberBackground", global::System.Drawing.Color.Black);
-            modScoreboard.SBOptions.ColorAdd("Scores", global::System.Drawing.Color.Red);
-            modScoreboard.SBOptions.ColorAdd("Text", global::System.Drawing.Color.White);
-            modScoreboard.SBOptions.ColorAdd("InningStats", global::System.Drawing.Color.Yellow);
-            modScoreboard.SBOptions.ColorAdd("TeamNameHome", global::System.Drawing.Color.White);
-            modScoreboard.SBOptions.ColorAdd("TeamNameVisitor", global::System.Drawing.Color.White);
-            modScoreboard.SBOptions.ColorAdd("SelectedElement", global::System.Drawing.Color.Orange);
-            modScoreboard.SBOptions.ColorAdd("Bases", global::System.Drawing.Color.Yellow);
+            modScoreboard.SBOptions.KeyAdd(modScoreboard.cKBallCountPlus1, global::System.Windows.Forms.Keys.F5);
+            modScoreboard.SBOptions.KeyAdd(modScoreboard.cKStrikeCountPlus1, global::System.Windows.Forms.Keys.F6);
+            modScoreboard.SBOptions.KeyAdd(modScoreboard.cKOutCountPlus1, global::System.Windows.Forms.Keys.F7);
+            modScoreboard.SBOptions.KeyAdd(modScoreboard.cKPitchCountPlus1, global::System.Windows.Forms.Keys.F8);
+            modScoreboard.SBOptions.KeyAdd(modScoreboard.cKBuzzer, global::System.Windows.Forms.Keys.B);
+            modScoreboard.SBOptions.KeyAdd(modScoreboard.cKHorn, global::System.Windows.Forms.Keys.H);
+            modScoreboard.SBOptions.KeyAdd(modScoreboard.cKClearValue, global::System.Windows.Forms.Keys.Back);
+            modScoreboard.SBOptions.KeyAdd(modScoreboard.cKNewBatter, global::System.Windows.Forms.Keys.F3);
+            modScoreboard.SBOptions.KeyAdd(modScoreboard.cKNewInning, global::System.Windows.Forms.Keys.F4);
+            modScoreboard.SBOptions.KeyAdd(modScoreboard.cKNewPitcher, global::System.Windows.Forms.Keys.F9);
+            modScoreboard.SBOptions.KeyAdd(modScoreboard.cKNewGame, global::System.Windows.Forms.Keys.N);
+            modScoreboard.SBOptions.ColorAdd(modScoreboard.cCFormBackground, global::System.Drawing.Color.FromArgb(64, 64, 64));
+            modScoreboard.SBOptions.ColorAdd(modScoreboard.cCNumberBackground, global::System.Drawing.Color.Black);
+            modScoreboard.SBOptions.ColorAdd(modScoreboard.cCScores, global::System.Drawing.Color.Red);
+            modScoreboard.SBOptions.ColorAdd(modScoreboard.cCText, global::System.Drawing.Color.White);
+            modScoreboard.SBOptions.ColorAdd(modScoreboard.cCInningStats, global::System.Drawing.Color.Yellow);
+            modScoreboard.SBOptions.ColorAdd(modScoreboard.cCTeamNameHome, global::System.Drawing.Color.White);
+            modScoreboard.SBOptions.ColorAdd(modScoreboard.cCTeamNameVisitor, global::System.Drawing.Color.White);
+            modScoreboard.SBOptions.ColorAdd(modScoreboard.cCSelectedElement, global::System.Drawing.Color.Orange);
+            modScoreboard.SBOptions.ColorAdd(modScoreboard.cCBases, global::System.Drawing.Color.Yellow);
             // Option names are the stored keys. Renaming one, including this spelling, makes
             // earlier saved values unreachable and brings back the default.
-            modScoreboard.SBOptions.TextAdd("SelectedThicknes", Convert.ToString(0));
-            modScoreboard.SBOptions.TextAdd("TeamNameHome", "Home Team");
-            modScoreboard.SBOptions.TextAdd("TeamNameVisitor", "Visitor Team");
-            modScoreboard.SBOptions.PictureAdd("TeamLogoHome", "");
-            modScoreboard.SBOptions.PictureAdd("TeamLogoVisitor", "");
-            modScoreboard.SBOptions.PictureAdd("ScoreboardPicture", "");
-            modScoreboard.SBOptions.SoundAdd("Horn", Softball_Scoreboard_Pro.My.MyProject.Application.Info.DirectoryPath + @"\HornLoop.wav");
-            modScoreboard.SBOptions.SoundAdd("Buzzer", Softball_Scoreboard_Pro.My.MyProject.Application.Info.DirectoryPath + @"\BuzzerLoop.wav");
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTSelectedThickness, Convert.ToString(0));
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTTeamNameHome, "Home Team");
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTTeamNameVisitor, "Visitor Team");
+            modScoreboard.SBOptions.PictureAdd(modScoreboard.cPTeamLogoHome, "");
+            modScoreboard.SBOptions.PictureAdd(modScoreboard.cPTeamLogoVisitor, "");
+            modScoreboard.SBOptions.PictureAdd(modScoreboard.cPScoreboard, "");
+            modScoreboard.SBOptions.SoundAdd(modScoreboard.cSHorn, Softball_Scoreboard_Pro.My.MyProject.Application.Info.DirectoryPath + @"\HornLoop.wav");
+            modScoreboard.SBOptions.SoundAdd(modScoreboard.cSBuzzer, Softball_Scoreboard_Pro.My.MyProject.Application.Info.DirectoryPath + @"\BuzzerLoop.wav");
             // Flags are stored as text, so Convert.ToString(1) gives "1". ShowRegDuringRun
             // compares this option to "1" as a string, while the window-state code parses it as a
             // number.
-            modScoreboard.SBOptions.TextAdd("ShowControlScreen", Convert.ToString(1));
-            modScoreboard.SBOptions.TextAdd("ShowHelpAfterSplash", Convert.ToString(1));
-            modScoreboard.SBOptions.TextAdd("ShowPitchCount", Convert.ToString(0));
-            modScoreboard.SBOptions.TextAdd("ShowField", Convert.ToString(0));
-            modScoreboard.SBOptions.TextAdd("SaveWindowState", Convert.ToString(1));
-            modScoreboard.SBOptions.TextAdd("Title", "Field Name");
-            modScoreboard.SBOptions.TextAdd("AtBat", "AT BAT");
-            modScoreboard.SBOptions.TextAdd("PitchCount", "PITCHES");
-            modScoreboard.SBOptions.TextAdd("Ball", "BALL");
-            modScoreboard.SBOptions.TextAdd("Strike", "STRIKE");
-            modScoreboard.SBOptions.TextAdd("Out", "OUT");
-            modScoreboard.SBOptions.TextAdd("Field", "FIELD");
-            modScoreboard.SBOptions.TextAdd("Innings", "INNINGS");
-            modScoreboard.SBOptions.TextAdd("Runs", "TOTAL");
-            modScoreboard.SBOptions.TextAdd("Home", "Home");
-            modScoreboard.SBOptions.TextAdd("Visitor", "Visitor");
-            modScoreboard.SBOptions.DigitTypeAdd("DigitType", MD.LED.LEDTypeEnum.Segments);
-            modScoreboard.SBOptions.LoadFromRegistry("Softball Scoreboard Pro");
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTShowControlScreen, Convert.ToString(1));
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTShowHelpAfterSplash, Convert.ToString(1));
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTShowPitchCount, Convert.ToString(0));
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTShowField, Convert.ToString(0));
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTSaveWindowState, Convert.ToString(1));
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTTitle, "Field Name");
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTAtBat, "AT BAT");
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTPitchCount, "PITCHES");
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTBall, "BALL");
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTStrike, "STRIKE");
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTOut, "OUT");
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTField, "FIELD");
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTInnings, "INNINGS");
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTRuns, "TOTAL");
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTHome, "Home");
+            modScoreboard.SBOptions.TextAdd(modScoreboard.cTVisitor, "Visitor");
+            modScoreboard.SBOptions.DigitTypeAdd(modScoreboard.cDDigitType, MD.LED.LEDTypeEnum.Segments);
+            modScoreboard.SBOptions.LoadFromRegistry(modScoreboard.cProgramName);
 
             // Team logo
             picTeamLogoHome.Image = null;
@@ -164,7 +164,7 @@ namespace Softball_Scoreboard_Pro
             NewGame();
 
             // WindowState
-            string windowStateKey = "Softball Scoreboard Pro";
+            string windowStateKey = modScoreboard.cProgramName;
             string windowName = cWindowName;
             global::System.Windows.Forms.Form windowForm = this;
             m_oWindowState = new MD.Common.WindowState(ref windowStateKey, ref windowName, ref windowForm);
@@ -177,7 +177,7 @@ namespace Softball_Scoreboard_Pro
             }
             if (!ResaveValues)
             {
-                if (Conversions.ToDouble(modScoreboard.SBOptions.get_Text("ShowControlScreen")) == 0)
+                if (Conversions.ToDouble(modScoreboard.SBOptions.get_Text(modScoreboard.cTShowControlScreen)) == 0)
                 {
                     WindowState = global::System.Windows.Forms.FormWindowState.Maximized;
                 }
@@ -200,7 +200,7 @@ namespace Softball_Scoreboard_Pro
             // Remote
             RemoteSetupComponents();
             RemoteConfigureOptionStore(ref modScoreboard.m_oRemoteOptions);
-            modScoreboard.m_oRemoteOptions.LoadFromRegistry("Softball Scoreboard Pro");
+            modScoreboard.m_oRemoteOptions.LoadFromRegistry(modScoreboard.cProgramName);
             // The remote is forced off in memory when the licence needs an override for 1140.
             // Unlike the control-screen case, this is not saved to the registry here.
             if (modScoreboard.MyReg.ProgramCodeRequiresOverride(1140))
@@ -216,9 +216,9 @@ namespace Softball_Scoreboard_Pro
             // cannot change it.
             m_oRemoteServer.BasicAuthRealm = global::System.Windows.Forms.Application.ProductName;
             RemoteSetPageBindings();
-            bool remoteRunning = Conversions.ToBoolean(modScoreboard.m_oRemoteOptions.get_Text("RemoteRunning"));
+            bool remoteRunning = Conversions.ToBoolean(modScoreboard.m_oRemoteOptions.get_Text(modScoreboard.cTRemoteRunning));
             remoteServer = m_oRemoteServer;
-            string remoteRegistryKey = "Softball Scoreboard Pro";
+            string remoteRegistryKey = modScoreboard.cProgramName;
             // The running state is applied last, after the page bindings exist.
             RemoteSetServerRunning(remoteRunning,
                 ref remoteServer, ref modScoreboard.m_oRemoteOptions, ref remoteRegistryKey);
@@ -246,7 +246,7 @@ namespace Softball_Scoreboard_Pro
         {
             // Val gives 0 for text that is not numeric, so any value other than 1 blanks the pitch
             // count display.
-            if (Conversion.Val(modScoreboard.SBOptions.get_Text("ShowPitchCount")) == 1)
+            if (Conversion.Val(modScoreboard.SBOptions.get_Text(modScoreboard.cTShowPitchCount)) == 1)
             {
                 hPitchCountAtBat.Value = "0";
             }
@@ -664,7 +664,7 @@ namespace Softball_Scoreboard_Pro
             // over the splash.
             ApplyOptions();
             tmrReg.Enabled = true;
-            if (Conversions.ToBoolean(modScoreboard.SBOptions.get_Text("ShowHelpAfterSplash")))
+            if (Conversions.ToBoolean(modScoreboard.SBOptions.get_Text(modScoreboard.cTShowHelpAfterSplash)))
             {
                 ShowHelp();
             }

@@ -111,15 +111,15 @@ namespace Softball_Scoreboard_Pro
 		{
 			// Defaults are an empty login, automatic port with 80 preferred, fixed port 80, and
 			// the server not running.
-			RemoteOptions.TextAdd("RemoteUsername", "", "");
-			RemoteOptions.TextAdd("RemotePassword", "", "");
+			RemoteOptions.TextAdd(modScoreboard.cTRemoteUsername, "", "");
+			RemoteOptions.TextAdd(modScoreboard.cTRemotePassword, "", "");
 			// Options are stored as text, so booleans and numbers go through Convert.ToString and
 			// must parse back in RemoteConfigureServerFromOptions. For example, true is stored as
 			// "True", which Convert.ToBoolean reads back.
-			RemoteOptions.TextAdd("RemotePortAuto", Convert.ToString(true), "");
-			RemoteOptions.TextAdd("RemotePortAutoPreferred", Convert.ToString(80), "");
-			RemoteOptions.TextAdd("RemotePort", Convert.ToString(80), "");
-			RemoteOptions.TextAdd("RemoteRunning", Convert.ToString(false), "");
+			RemoteOptions.TextAdd(modScoreboard.cTRemotePortAuto, Convert.ToString(true), "");
+			RemoteOptions.TextAdd(modScoreboard.cTRemotePortAutoPreferred, Convert.ToString(80), "");
+			RemoteOptions.TextAdd(modScoreboard.cTRemotePort, Convert.ToString(80), "");
+			RemoteOptions.TextAdd(modScoreboard.cTRemoteRunning, Convert.ToString(false), "");
 		}
 
 #endregion
@@ -132,13 +132,13 @@ namespace Softball_Scoreboard_Pro
 		/// </summary>
 		internal void RemoteConfigureServerFromOptions(ref HttpRemoteServer RemoteServer, ref OptionStore RemoteOptions)
 		{
-			RemoteServer.BasicAuthUsername = RemoteOptions.get_Text("RemoteUsername");
-			RemoteServer.BasicAuthPassword = RemoteOptions.get_Text("RemotePassword");
+			RemoteServer.BasicAuthUsername = RemoteOptions.get_Text(modScoreboard.cTRemoteUsername);
+			RemoteServer.BasicAuthPassword = RemoteOptions.get_Text(modScoreboard.cTRemotePassword);
 			// Convert.ToInt32 and Convert.ToBoolean throw FormatException if the stored text is
 			// not a number or "True"/"False".
-			RemoteServer.PortAutoPreferred = Convert.ToInt32(RemoteOptions.get_Text("RemotePortAutoPreferred"));
-			RemoteServer.PortAuto = Convert.ToBoolean(RemoteOptions.get_Text("RemotePortAuto"));
-			RemoteServer.Port = Convert.ToInt32(RemoteOptions.get_Text("RemotePort"));
+			RemoteServer.PortAutoPreferred = Convert.ToInt32(RemoteOptions.get_Text(modScoreboard.cTRemotePortAutoPreferred));
+			RemoteServer.PortAuto = Convert.ToBoolean(RemoteOptions.get_Text(modScoreboard.cTRemotePortAuto));
+			RemoteServer.Port = Convert.ToInt32(RemoteOptions.get_Text(modScoreboard.cTRemotePort));
 		}
 
 #endregion
@@ -150,10 +150,10 @@ namespace Softball_Scoreboard_Pro
 			RemoteServer.Running = Running;
 			// Stores what the server reports after the change, not the Running argument, so the
 			// saved state follows the server.
-			RemoteOptions.set_Text("RemoteRunning", Convert.ToString(RemoteServer.Running));
+			RemoteOptions.set_Text(modScoreboard.cTRemoteRunning, Convert.ToString(RemoteServer.Running));
 			// The preferred port is read back from the server so the saved option holds the
 			// server's current value.
-			RemoteOptions.set_Text("RemotePortAutoPreferred", Convert.ToString(RemoteServer.PortAutoPreferred));
+			RemoteOptions.set_Text(modScoreboard.cTRemotePortAutoPreferred, Convert.ToString(RemoteServer.PortAutoPreferred));
 			// Saves only after both options are set, so one registry write under ProgramName
 			// carries both.
 			RemoteOptions.SaveToRegistry(ProgramName);
@@ -249,7 +249,7 @@ namespace Softball_Scoreboard_Pro
 			Load += this.frmScoreboard_Load;
 
 			// The help file is looked up next to the executable, under Application.StartupPath.
-			Help = new HelpFile(My.MyProject.Forms.frmSplash.Icon, "Softball Scoreboard Pro", Application.StartupPath + @"\Softball Scoreboard Pro.rtf");
+			Help = new HelpFile(My.MyProject.Forms.frmSplash.Icon, modScoreboard.cProgramName, Application.StartupPath + @"\Softball Scoreboard Pro.rtf");
 			Control CoverTarget = this;
 			m_oCover = new RedrawCover(ref CoverTarget);
 			m_oRemoteServer = new HttpRemoteServer();

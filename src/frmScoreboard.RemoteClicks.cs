@@ -93,11 +93,11 @@ namespace Softball_Scoreboard_Pro
           {
             // Colours are read from the options each time Lit is set, so a colour change in the
             // options shows on the next set.
-            color = modScoreboard.SBOptions.get_Color("Bases");
+            color = modScoreboard.SBOptions.get_Color(modScoreboard.cCBases);
           }
           else
           {
-            color = modScoreboard.SBOptions.get_Color("FormBackground");
+            color = modScoreboard.SBOptions.get_Color(modScoreboard.cCFormBackground);
           }
 
           DiamondShape[] mDiamondShapes = this.mDiamondShapes;

@@ -536,7 +536,7 @@ namespace Softball_Scoreboard_Pro
             Copyright.Text = My.MyProject.Application.Info.Copyright;
             // The stored text is read with VB conversion rules, which accept the "True"/"False"
             // text that btnOk_Click writes.
-            chkShowHelp.Checked = Conversions.ToBoolean(modScoreboard.SBOptions.get_Text("ShowHelpAfterSplash"));
+            chkShowHelp.Checked = Conversions.ToBoolean(modScoreboard.SBOptions.get_Text(modScoreboard.cTShowHelpAfterSplash));
         }
 
         /// <summary>
@@ -572,8 +572,8 @@ namespace Softball_Scoreboard_Pro
         {
             // The choice is saved only here. Enter also lands here because btnOk is the
             // AcceptButton, and the form has no control box to close it another way.
-            modScoreboard.SBOptions.set_Text("ShowHelpAfterSplash", Conversions.ToString(chkShowHelp.Checked));
-            modScoreboard.SBOptions.SaveToRegistry("Softball Scoreboard Pro");
+            modScoreboard.SBOptions.set_Text(modScoreboard.cTShowHelpAfterSplash, Conversions.ToString(chkShowHelp.Checked));
+            modScoreboard.SBOptions.SaveToRegistry(modScoreboard.cProgramName);
             Close();
         }
 

@@ -81,10 +81,6 @@ namespace Softball_Scoreboard_Pro
         internal const string cKNewInning = "NewInning";
         internal const string cKNewPitcher = "NewPitcher";
 
-        /// <summary>
-        /// "FormBackground" and "Bases" are also used as literals in Base.Lit, so they must stay
-        /// equal to these values.
-        /// </summary>
         internal const string cCFormBackground = "FormBackground";
         internal const string cCNumberBackground = "NumberBackground";
         internal const string cCScores = "Scores";
