@@ -1,4 +1,3 @@
-#pragma warning disable 109
 using System;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -217,7 +216,6 @@ namespace Softball_Scoreboard_Pro
             m_oRemoteServer.BasicAuthRealm = global::System.Windows.Forms.Application.ProductName;
             RemoteSetPageBindings();
             bool remoteRunning = Conversions.ToBoolean(modScoreboard.m_oRemoteOptions.get_Text(modScoreboard.cTRemoteRunning));
-            remoteServer = m_oRemoteServer;
             string remoteRegistryKey = modScoreboard.cProgramName;
             // The running state is applied last, after the page bindings exist.
             RemoteSetServerRunning(remoteRunning,
@@ -855,4 +853,3 @@ namespace Softball_Scoreboard_Pro
         }
     }
 }
-#pragma warning restore 109

@@ -80,14 +80,12 @@ namespace Softball_Scoreboard_Pro
         }
 
 		/// <summary>
-		/// Sets the title and content on the box passed in. The local holds the same reference, so
-		/// the caller's box is changed.
+		/// Sets the title and content on the box passed in.
 		/// </summary>
 		private void RemoteSetupBox(RemoteGroupBox TheRemoteGroupBox, string Title, IRemoteContent Content)
 		{
-			RemoteGroupBox TempRemoteGroupBox = TheRemoteGroupBox;
-			TempRemoteGroupBox.Title = Title;
-			TempRemoteGroupBox.Content = Content;
+			TheRemoteGroupBox.Title = Title;
+			TheRemoteGroupBox.Content = Content;
 		}
 
 #endregion
@@ -182,55 +180,52 @@ namespace Softball_Scoreboard_Pro
 			m_oContentTokenHandler["PitchCountAtBatSet"] = m_oRemoteBoxPitchCountAtBatSet;
 			m_oContentTokenHandler["OtherActions"] = m_oRemoteBoxOtherActions;
 
-			{
-				// Only the fourteen inning-score fields are registered as command receivers here.
-				// The method takes a RemoteFieldBase by ref, so each field goes through a
-				// base-typed local and is cast back. The cast throws InvalidCastException if the
-				// call leaves anything other than a RemoteNumber in the local.
-				var withBlock = m_oRemoteServer;
-				RemoteFieldBase TempRemoteField = m_oScore1HRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore1HRemote = (RemoteNumber)TempRemoteField;
-				TempRemoteField = m_oScore1VRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore1VRemote = (RemoteNumber)TempRemoteField;
-				TempRemoteField = m_oScore2HRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore2HRemote = (RemoteNumber)TempRemoteField;
-				TempRemoteField = m_oScore2VRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore2VRemote = (RemoteNumber)TempRemoteField;
-				TempRemoteField = m_oScore3HRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore3HRemote = (RemoteNumber)TempRemoteField;
-				TempRemoteField = m_oScore3VRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore3VRemote = (RemoteNumber)TempRemoteField;
-				TempRemoteField = m_oScore4HRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore4HRemote = (RemoteNumber)TempRemoteField;
-				TempRemoteField = m_oScore4VRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore4VRemote = (RemoteNumber)TempRemoteField;
-				TempRemoteField = m_oScore5HRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore5HRemote = (RemoteNumber)TempRemoteField;
-				TempRemoteField = m_oScore5VRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore5VRemote = (RemoteNumber)TempRemoteField;
-				TempRemoteField = m_oScore6HRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore6HRemote = (RemoteNumber)TempRemoteField;
-				TempRemoteField = m_oScore6VRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore6VRemote = (RemoteNumber)TempRemoteField;
-				TempRemoteField = m_oScore7HRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore7HRemote = (RemoteNumber)TempRemoteField;
-				TempRemoteField = m_oScore7VRemote;
-				withBlock.AddCommandReceiverRemoteField(ref TempRemoteField);
-				m_oScore7VRemote = (RemoteNumber)TempRemoteField;
-			}
+			// Only the fourteen inning-score fields are registered as command receivers here.
+			// The method takes a RemoteFieldBase by ref, so each field goes through a
+			// base-typed local and is cast back. The cast throws InvalidCastException if the
+			// call leaves anything other than a RemoteNumber in the local.
+			RemoteFieldBase TempRemoteField = m_oScore1HRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore1HRemote = (RemoteNumber)TempRemoteField;
+			TempRemoteField = m_oScore1VRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore1VRemote = (RemoteNumber)TempRemoteField;
+			TempRemoteField = m_oScore2HRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore2HRemote = (RemoteNumber)TempRemoteField;
+			TempRemoteField = m_oScore2VRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore2VRemote = (RemoteNumber)TempRemoteField;
+			TempRemoteField = m_oScore3HRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore3HRemote = (RemoteNumber)TempRemoteField;
+			TempRemoteField = m_oScore3VRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore3VRemote = (RemoteNumber)TempRemoteField;
+			TempRemoteField = m_oScore4HRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore4HRemote = (RemoteNumber)TempRemoteField;
+			TempRemoteField = m_oScore4VRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore4VRemote = (RemoteNumber)TempRemoteField;
+			TempRemoteField = m_oScore5HRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore5HRemote = (RemoteNumber)TempRemoteField;
+			TempRemoteField = m_oScore5VRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore5VRemote = (RemoteNumber)TempRemoteField;
+			TempRemoteField = m_oScore6HRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore6HRemote = (RemoteNumber)TempRemoteField;
+			TempRemoteField = m_oScore6VRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore6VRemote = (RemoteNumber)TempRemoteField;
+			TempRemoteField = m_oScore7HRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore7HRemote = (RemoteNumber)TempRemoteField;
+			TempRemoteField = m_oScore7VRemote;
+			m_oRemoteServer.AddCommandReceiverRemoteField(ref TempRemoteField);
+			m_oScore7VRemote = (RemoteNumber)TempRemoteField;
         }
 
 #endregion

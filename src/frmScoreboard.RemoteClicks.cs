@@ -100,15 +100,9 @@ namespace Softball_Scoreboard_Pro
             color = modScoreboard.SBOptions.get_Color(modScoreboard.cCFormBackground);
           }
 
-          DiamondShape[] mDiamondShapes = this.mDiamondShapes;
-          int index = 0;
-          // An empty shape list leaves nothing to colour. A null array passed explicitly makes
-          // Length throw.
-          while (index < mDiamondShapes.Length)
+          foreach (DiamondShape diamondShape in mDiamondShapes)
           {
-            DiamondShape diamondShape = mDiamondShapes[index];
             diamondShape.BackColor = color;
-            checked { ++index; }
           }
         }
       }
