@@ -19,21 +19,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnScore2HMinus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore2HMinus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore2HMinus1 != null)
                 {
-                    _btnScore2HMinus1.Click -= eventHandler;
-                    _btnScore2HMinus1.Enter -= eventHandler1;
-                    _btnScore2HMinus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore2HMinus1.Click -= value_Click;
+                    _btnScore2HMinus1.Enter -= value_Enter;
+                    _btnScore2HMinus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore2HMinus1 = value;
                 if (_btnScore2HMinus1 != null)
                 {
-                    _btnScore2HMinus1.Click += eventHandler;
-                    _btnScore2HMinus1.Enter += eventHandler1;
-                    _btnScore2HMinus1.PreviewKeyDown += eventHandler2;
+                    _btnScore2HMinus1.Click += value_Click;
+                    _btnScore2HMinus1.Enter += value_Enter;
+                    _btnScore2HMinus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -48,21 +48,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnScore2HPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore2HPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore2HPlus1 != null)
                 {
-                    _btnScore2HPlus1.Click -= eventHandler;
-                    _btnScore2HPlus1.Enter -= eventHandler1;
-                    _btnScore2HPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore2HPlus1.Click -= value_Click;
+                    _btnScore2HPlus1.Enter -= value_Enter;
+                    _btnScore2HPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore2HPlus1 = value;
                 if (_btnScore2HPlus1 != null)
                 {
-                    _btnScore2HPlus1.Click += eventHandler;
-                    _btnScore2HPlus1.Enter += eventHandler1;
-                    _btnScore2HPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore2HPlus1.Click += value_Click;
+                    _btnScore2HPlus1.Enter += value_Enter;
+                    _btnScore2HPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -91,21 +91,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnScore1HMinus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore1HMinus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore1HMinus1 != null)
                 {
-                    _btnScore1HMinus1.Click -= eventHandler;
-                    _btnScore1HMinus1.Enter -= eventHandler1;
-                    _btnScore1HMinus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore1HMinus1.Click -= value_Click;
+                    _btnScore1HMinus1.Enter -= value_Enter;
+                    _btnScore1HMinus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore1HMinus1 = value;
                 if (_btnScore1HMinus1 != null)
                 {
-                    _btnScore1HMinus1.Click += eventHandler;
-                    _btnScore1HMinus1.Enter += eventHandler1;
-                    _btnScore1HMinus1.PreviewKeyDown += eventHandler2;
+                    _btnScore1HMinus1.Click += value_Click;
+                    _btnScore1HMinus1.Enter += value_Enter;
+                    _btnScore1HMinus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -120,21 +120,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnScore1HPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore1HPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore1HPlus1 != null)
                 {
-                    _btnScore1HPlus1.Click -= eventHandler;
-                    _btnScore1HPlus1.Enter -= eventHandler1;
-                    _btnScore1HPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore1HPlus1.Click -= value_Click;
+                    _btnScore1HPlus1.Enter -= value_Enter;
+                    _btnScore1HPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore1HPlus1 = value;
                 if (_btnScore1HPlus1 != null)
                 {
-                    _btnScore1HPlus1.Click += eventHandler;
-                    _btnScore1HPlus1.Enter += eventHandler1;
-                    _btnScore1HPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore1HPlus1.Click += value_Click;
+                    _btnScore1HPlus1.Enter += value_Enter;
+                    _btnScore1HPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -164,21 +164,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                EventHandler eventHandler1 = btnScore6VMinus1_Click;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                EventHandler value_Click = btnScore6VMinus1_Click;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore6VMinus1 != null)
                 {
-                    _btnScore6VMinus1.Enter -= eventHandler;
-                    _btnScore6VMinus1.Click -= eventHandler1;
-                    _btnScore6VMinus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore6VMinus1.Enter -= value_Enter;
+                    _btnScore6VMinus1.Click -= value_Click;
+                    _btnScore6VMinus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore6VMinus1 = value;
                 if (_btnScore6VMinus1 != null)
                 {
-                    _btnScore6VMinus1.Enter += eventHandler;
-                    _btnScore6VMinus1.Click += eventHandler1;
-                    _btnScore6VMinus1.PreviewKeyDown += eventHandler2;
+                    _btnScore6VMinus1.Enter += value_Enter;
+                    _btnScore6VMinus1.Click += value_Click;
+                    _btnScore6VMinus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -193,21 +193,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnScore6VPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore6VPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore6VPlus1 != null)
                 {
-                    _btnScore6VPlus1.Click -= eventHandler;
-                    _btnScore6VPlus1.Enter -= eventHandler1;
-                    _btnScore6VPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore6VPlus1.Click -= value_Click;
+                    _btnScore6VPlus1.Enter -= value_Enter;
+                    _btnScore6VPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore6VPlus1 = value;
                 if (_btnScore6VPlus1 != null)
                 {
-                    _btnScore6VPlus1.Click += eventHandler;
-                    _btnScore6VPlus1.Enter += eventHandler1;
-                    _btnScore6VPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore6VPlus1.Click += value_Click;
+                    _btnScore6VPlus1.Enter += value_Enter;
+                    _btnScore6VPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -237,21 +237,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                EventHandler eventHandler1 = btnScore5VMinus1_Click;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                EventHandler value_Click = btnScore5VMinus1_Click;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore5VMinus1 != null)
                 {
-                    _btnScore5VMinus1.Enter -= eventHandler;
-                    _btnScore5VMinus1.Click -= eventHandler1;
-                    _btnScore5VMinus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore5VMinus1.Enter -= value_Enter;
+                    _btnScore5VMinus1.Click -= value_Click;
+                    _btnScore5VMinus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore5VMinus1 = value;
                 if (_btnScore5VMinus1 != null)
                 {
-                    _btnScore5VMinus1.Enter += eventHandler;
-                    _btnScore5VMinus1.Click += eventHandler1;
-                    _btnScore5VMinus1.PreviewKeyDown += eventHandler2;
+                    _btnScore5VMinus1.Enter += value_Enter;
+                    _btnScore5VMinus1.Click += value_Click;
+                    _btnScore5VMinus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -266,21 +266,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnScore5VPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore5VPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore5VPlus1 != null)
                 {
-                    _btnScore5VPlus1.Click -= eventHandler;
-                    _btnScore5VPlus1.Enter -= eventHandler1;
-                    _btnScore5VPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore5VPlus1.Click -= value_Click;
+                    _btnScore5VPlus1.Enter -= value_Enter;
+                    _btnScore5VPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore5VPlus1 = value;
                 if (_btnScore5VPlus1 != null)
                 {
-                    _btnScore5VPlus1.Click += eventHandler;
-                    _btnScore5VPlus1.Enter += eventHandler1;
-                    _btnScore5VPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore5VPlus1.Click += value_Click;
+                    _btnScore5VPlus1.Enter += value_Enter;
+                    _btnScore5VPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -310,21 +310,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                EventHandler eventHandler1 = btnScore4VMinus1_Click;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                EventHandler value_Click = btnScore4VMinus1_Click;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore4VMinus1 != null)
                 {
-                    _btnScore4VMinus1.Enter -= eventHandler;
-                    _btnScore4VMinus1.Click -= eventHandler1;
-                    _btnScore4VMinus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore4VMinus1.Enter -= value_Enter;
+                    _btnScore4VMinus1.Click -= value_Click;
+                    _btnScore4VMinus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore4VMinus1 = value;
                 if (_btnScore4VMinus1 != null)
                 {
-                    _btnScore4VMinus1.Enter += eventHandler;
-                    _btnScore4VMinus1.Click += eventHandler1;
-                    _btnScore4VMinus1.PreviewKeyDown += eventHandler2;
+                    _btnScore4VMinus1.Enter += value_Enter;
+                    _btnScore4VMinus1.Click += value_Click;
+                    _btnScore4VMinus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -339,21 +339,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnScore4VPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore4VPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore4VPlus1 != null)
                 {
-                    _btnScore4VPlus1.Click -= eventHandler;
-                    _btnScore4VPlus1.Enter -= eventHandler1;
-                    _btnScore4VPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore4VPlus1.Click -= value_Click;
+                    _btnScore4VPlus1.Enter -= value_Enter;
+                    _btnScore4VPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore4VPlus1 = value;
                 if (_btnScore4VPlus1 != null)
                 {
-                    _btnScore4VPlus1.Click += eventHandler;
-                    _btnScore4VPlus1.Enter += eventHandler1;
-                    _btnScore4VPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore4VPlus1.Click += value_Click;
+                    _btnScore4VPlus1.Enter += value_Enter;
+                    _btnScore4VPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -383,21 +383,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = btnScore3VMinus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore3VMinus1_Click;
                 if (_btnScore3VMinus1 != null)
                 {
-                    _btnScore3VMinus1.Enter -= eventHandler;
-                    _btnScore3VMinus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore3VMinus1.Click -= eventHandler2;
+                    _btnScore3VMinus1.Enter -= value_Enter;
+                    _btnScore3VMinus1.PreviewKeyDown -= value_PreviewKeyDown;
+                    _btnScore3VMinus1.Click -= value_Click;
                 }
                 _btnScore3VMinus1 = value;
                 if (_btnScore3VMinus1 != null)
                 {
-                    _btnScore3VMinus1.Enter += eventHandler;
-                    _btnScore3VMinus1.PreviewKeyDown += eventHandler1;
-                    _btnScore3VMinus1.Click += eventHandler2;
+                    _btnScore3VMinus1.Enter += value_Enter;
+                    _btnScore3VMinus1.PreviewKeyDown += value_PreviewKeyDown;
+                    _btnScore3VMinus1.Click += value_Click;
                 }
             }
         }
@@ -412,21 +412,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnScore3VPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore3VPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore3VPlus1 != null)
                 {
-                    _btnScore3VPlus1.Click -= eventHandler;
-                    _btnScore3VPlus1.Enter -= eventHandler1;
-                    _btnScore3VPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore3VPlus1.Click -= value_Click;
+                    _btnScore3VPlus1.Enter -= value_Enter;
+                    _btnScore3VPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore3VPlus1 = value;
                 if (_btnScore3VPlus1 != null)
                 {
-                    _btnScore3VPlus1.Click += eventHandler;
-                    _btnScore3VPlus1.Enter += eventHandler1;
-                    _btnScore3VPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore3VPlus1.Click += value_Click;
+                    _btnScore3VPlus1.Enter += value_Enter;
+                    _btnScore3VPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -456,21 +456,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = btnScore2VMinus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore2VMinus1_Click;
                 if (_btnScore2VMinus1 != null)
                 {
-                    _btnScore2VMinus1.Enter -= eventHandler;
-                    _btnScore2VMinus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore2VMinus1.Click -= eventHandler2;
+                    _btnScore2VMinus1.Enter -= value_Enter;
+                    _btnScore2VMinus1.PreviewKeyDown -= value_PreviewKeyDown;
+                    _btnScore2VMinus1.Click -= value_Click;
                 }
                 _btnScore2VMinus1 = value;
                 if (_btnScore2VMinus1 != null)
                 {
-                    _btnScore2VMinus1.Enter += eventHandler;
-                    _btnScore2VMinus1.PreviewKeyDown += eventHandler1;
-                    _btnScore2VMinus1.Click += eventHandler2;
+                    _btnScore2VMinus1.Enter += value_Enter;
+                    _btnScore2VMinus1.PreviewKeyDown += value_PreviewKeyDown;
+                    _btnScore2VMinus1.Click += value_Click;
                 }
             }
         }
@@ -485,21 +485,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnScore2VPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore2VPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore2VPlus1 != null)
                 {
-                    _btnScore2VPlus1.Click -= eventHandler;
-                    _btnScore2VPlus1.Enter -= eventHandler1;
-                    _btnScore2VPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore2VPlus1.Click -= value_Click;
+                    _btnScore2VPlus1.Enter -= value_Enter;
+                    _btnScore2VPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore2VPlus1 = value;
                 if (_btnScore2VPlus1 != null)
                 {
-                    _btnScore2VPlus1.Click += eventHandler;
-                    _btnScore2VPlus1.Enter += eventHandler1;
-                    _btnScore2VPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore2VPlus1.Click += value_Click;
+                    _btnScore2VPlus1.Enter += value_Enter;
+                    _btnScore2VPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -529,21 +529,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
-                EventHandler eventHandler2 = btnScore1VMinus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore1VMinus1_Click;
                 if (_btnScore1VMinus1 != null)
                 {
-                    _btnScore1VMinus1.Enter -= eventHandler;
-                    _btnScore1VMinus1.PreviewKeyDown -= eventHandler1;
-                    _btnScore1VMinus1.Click -= eventHandler2;
+                    _btnScore1VMinus1.Enter -= value_Enter;
+                    _btnScore1VMinus1.PreviewKeyDown -= value_PreviewKeyDown;
+                    _btnScore1VMinus1.Click -= value_Click;
                 }
                 _btnScore1VMinus1 = value;
                 if (_btnScore1VMinus1 != null)
                 {
-                    _btnScore1VMinus1.Enter += eventHandler;
-                    _btnScore1VMinus1.PreviewKeyDown += eventHandler1;
-                    _btnScore1VMinus1.Click += eventHandler2;
+                    _btnScore1VMinus1.Enter += value_Enter;
+                    _btnScore1VMinus1.PreviewKeyDown += value_PreviewKeyDown;
+                    _btnScore1VMinus1.Click += value_Click;
                 }
             }
         }
@@ -558,21 +558,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnScore1VPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore1VPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore1VPlus1 != null)
                 {
-                    _btnScore1VPlus1.Click -= eventHandler;
-                    _btnScore1VPlus1.Enter -= eventHandler1;
-                    _btnScore1VPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore1VPlus1.Click -= value_Click;
+                    _btnScore1VPlus1.Enter -= value_Enter;
+                    _btnScore1VPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore1VPlus1 = value;
                 if (_btnScore1VPlus1 != null)
                 {
-                    _btnScore1VPlus1.Click += eventHandler;
-                    _btnScore1VPlus1.Enter += eventHandler1;
-                    _btnScore1VPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore1VPlus1.Click += value_Click;
+                    _btnScore1VPlus1.Enter += value_Enter;
+                    _btnScore1VPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -587,21 +587,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnNewGame_Click_1;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnNewGame_Click_1;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnNewGame != null)
                 {
-                    _btnNewGame.Click -= eventHandler;
-                    _btnNewGame.Enter -= eventHandler1;
-                    _btnNewGame.PreviewKeyDown -= eventHandler2;
+                    _btnNewGame.Click -= value_Click;
+                    _btnNewGame.Enter -= value_Enter;
+                    _btnNewGame.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnNewGame = value;
                 if (_btnNewGame != null)
                 {
-                    _btnNewGame.Click += eventHandler;
-                    _btnNewGame.Enter += eventHandler1;
-                    _btnNewGame.PreviewKeyDown += eventHandler2;
+                    _btnNewGame.Click += value_Click;
+                    _btnNewGame.Enter += value_Enter;
+                    _btnNewGame.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -616,21 +616,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                EventHandler eventHandler1 = btnExit_Click_1;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                EventHandler value_Click = btnExit_Click_1;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnExit != null)
                 {
-                    _btnExit.Enter -= eventHandler;
-                    _btnExit.Click -= eventHandler1;
-                    _btnExit.PreviewKeyDown -= eventHandler2;
+                    _btnExit.Enter -= value_Enter;
+                    _btnExit.Click -= value_Click;
+                    _btnExit.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnExit = value;
                 if (_btnExit != null)
                 {
-                    _btnExit.Enter += eventHandler;
-                    _btnExit.Click += eventHandler1;
-                    _btnExit.PreviewKeyDown += eventHandler2;
+                    _btnExit.Enter += value_Enter;
+                    _btnExit.Click += value_Click;
+                    _btnExit.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -645,21 +645,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                EventHandler eventHandler1 = btnNewBatter_Click;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                EventHandler value_Click = btnNewBatter_Click;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnNewBatter != null)
                 {
-                    _btnNewBatter.Enter -= eventHandler;
-                    _btnNewBatter.Click -= eventHandler1;
-                    _btnNewBatter.PreviewKeyDown -= eventHandler2;
+                    _btnNewBatter.Enter -= value_Enter;
+                    _btnNewBatter.Click -= value_Click;
+                    _btnNewBatter.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnNewBatter = value;
                 if (_btnNewBatter != null)
                 {
-                    _btnNewBatter.Enter += eventHandler;
-                    _btnNewBatter.Click += eventHandler1;
-                    _btnNewBatter.PreviewKeyDown += eventHandler2;
+                    _btnNewBatter.Enter += value_Enter;
+                    _btnNewBatter.Click += value_Click;
+                    _btnNewBatter.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -674,21 +674,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                EventHandler eventHandler1 = btnNextHalf_Click;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                EventHandler value_Click = btnNextHalf_Click;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnNextHalfInning != null)
                 {
-                    _btnNextHalfInning.Enter -= eventHandler;
-                    _btnNextHalfInning.Click -= eventHandler1;
-                    _btnNextHalfInning.PreviewKeyDown -= eventHandler2;
+                    _btnNextHalfInning.Enter -= value_Enter;
+                    _btnNextHalfInning.Click -= value_Click;
+                    _btnNextHalfInning.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnNextHalfInning = value;
                 if (_btnNextHalfInning != null)
                 {
-                    _btnNextHalfInning.Enter += eventHandler;
-                    _btnNextHalfInning.Click += eventHandler1;
-                    _btnNextHalfInning.PreviewKeyDown += eventHandler2;
+                    _btnNextHalfInning.Enter += value_Enter;
+                    _btnNextHalfInning.Click += value_Click;
+                    _btnNextHalfInning.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -703,21 +703,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                EventHandler eventHandler1 = diaBase3_Click;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                EventHandler value_Click = diaBase3_Click;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnBase3 != null)
                 {
-                    _btnBase3.Enter -= eventHandler;
-                    _btnBase3.Click -= eventHandler1;
-                    _btnBase3.PreviewKeyDown -= eventHandler2;
+                    _btnBase3.Enter -= value_Enter;
+                    _btnBase3.Click -= value_Click;
+                    _btnBase3.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnBase3 = value;
                 if (_btnBase3 != null)
                 {
-                    _btnBase3.Enter += eventHandler;
-                    _btnBase3.Click += eventHandler1;
-                    _btnBase3.PreviewKeyDown += eventHandler2;
+                    _btnBase3.Enter += value_Enter;
+                    _btnBase3.Click += value_Click;
+                    _btnBase3.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -732,21 +732,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                EventHandler eventHandler1 = diaBase2_Click;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                EventHandler value_Click = diaBase2_Click;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnBase2 != null)
                 {
-                    _btnBase2.Enter -= eventHandler;
-                    _btnBase2.Click -= eventHandler1;
-                    _btnBase2.PreviewKeyDown -= eventHandler2;
+                    _btnBase2.Enter -= value_Enter;
+                    _btnBase2.Click -= value_Click;
+                    _btnBase2.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnBase2 = value;
                 if (_btnBase2 != null)
                 {
-                    _btnBase2.Enter += eventHandler;
-                    _btnBase2.Click += eventHandler1;
-                    _btnBase2.PreviewKeyDown += eventHandler2;
+                    _btnBase2.Enter += value_Enter;
+                    _btnBase2.Click += value_Click;
+                    _btnBase2.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -761,21 +761,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                EventHandler eventHandler1 = diaBase1_Click;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                EventHandler value_Click = diaBase1_Click;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnBase1 != null)
                 {
-                    _btnBase1.Enter -= eventHandler;
-                    _btnBase1.Click -= eventHandler1;
-                    _btnBase1.PreviewKeyDown -= eventHandler2;
+                    _btnBase1.Enter -= value_Enter;
+                    _btnBase1.Click -= value_Click;
+                    _btnBase1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnBase1 = value;
                 if (_btnBase1 != null)
                 {
-                    _btnBase1.Enter += eventHandler;
-                    _btnBase1.Click += eventHandler1;
-                    _btnBase1.PreviewKeyDown += eventHandler2;
+                    _btnBase1.Enter += value_Enter;
+                    _btnBase1.Click += value_Click;
+                    _btnBase1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -790,21 +790,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnOutMinus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnOutMinus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnOutMinus1 != null)
                 {
-                    _btnOutMinus1.Click -= eventHandler;
-                    _btnOutMinus1.Enter -= eventHandler1;
-                    _btnOutMinus1.PreviewKeyDown -= eventHandler2;
+                    _btnOutMinus1.Click -= value_Click;
+                    _btnOutMinus1.Enter -= value_Enter;
+                    _btnOutMinus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnOutMinus1 = value;
                 if (_btnOutMinus1 != null)
                 {
-                    _btnOutMinus1.Click += eventHandler;
-                    _btnOutMinus1.Enter += eventHandler1;
-                    _btnOutMinus1.PreviewKeyDown += eventHandler2;
+                    _btnOutMinus1.Click += value_Click;
+                    _btnOutMinus1.Enter += value_Enter;
+                    _btnOutMinus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -819,21 +819,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnOutPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnOutPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnOutPlus1 != null)
                 {
-                    _btnOutPlus1.Click -= eventHandler;
-                    _btnOutPlus1.Enter -= eventHandler1;
-                    _btnOutPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnOutPlus1.Click -= value_Click;
+                    _btnOutPlus1.Enter -= value_Enter;
+                    _btnOutPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnOutPlus1 = value;
                 if (_btnOutPlus1 != null)
                 {
-                    _btnOutPlus1.Click += eventHandler;
-                    _btnOutPlus1.Enter += eventHandler1;
-                    _btnOutPlus1.PreviewKeyDown += eventHandler2;
+                    _btnOutPlus1.Click += value_Click;
+                    _btnOutPlus1.Enter += value_Enter;
+                    _btnOutPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -848,21 +848,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnStrikePlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnStrikePlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnStrikePlus1 != null)
                 {
-                    _btnStrikePlus1.Click -= eventHandler;
-                    _btnStrikePlus1.Enter -= eventHandler1;
-                    _btnStrikePlus1.PreviewKeyDown -= eventHandler2;
+                    _btnStrikePlus1.Click -= value_Click;
+                    _btnStrikePlus1.Enter -= value_Enter;
+                    _btnStrikePlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnStrikePlus1 = value;
                 if (_btnStrikePlus1 != null)
                 {
-                    _btnStrikePlus1.Click += eventHandler;
-                    _btnStrikePlus1.Enter += eventHandler1;
-                    _btnStrikePlus1.PreviewKeyDown += eventHandler2;
+                    _btnStrikePlus1.Click += value_Click;
+                    _btnStrikePlus1.Enter += value_Enter;
+                    _btnStrikePlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -877,21 +877,21 @@ namespace Softball_Scoreboard_Pro
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler = btnStrikeMinus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnStrikeMinus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnStrikeMinus1 != null)
                 {
-                    _btnStrikeMinus1.Click -= eventHandler;
-                    _btnStrikeMinus1.Enter -= eventHandler1;
-                    _btnStrikeMinus1.PreviewKeyDown -= eventHandler2;
+                    _btnStrikeMinus1.Click -= value_Click;
+                    _btnStrikeMinus1.Enter -= value_Enter;
+                    _btnStrikeMinus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnStrikeMinus1 = value;
                 if (_btnStrikeMinus1 != null)
                 {
-                    _btnStrikeMinus1.Click += eventHandler;
-                    _btnStrikeMinus1.Enter += eventHandler1;
-                    _btnStrikeMinus1.PreviewKeyDown += eventHandler2;
+                    _btnStrikeMinus1.Click += value_Click;
+                    _btnStrikeMinus1.Enter += value_Enter;
+                    _btnStrikeMinus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }

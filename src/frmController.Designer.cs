@@ -71,13 +71,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednRunsH != null) {
-                    _lednRunsH.Enter -= eventHandler;
+                    _lednRunsH.Enter -= value_Enter;
                 }
                 _lednRunsH = value;
                 if (_lednRunsH != null) {
-                    _lednRunsH.Enter += eventHandler;
+                    _lednRunsH.Enter += value_Enter;
                 }
             }
         }
@@ -108,13 +108,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednRunsV != null) {
-                    _lednRunsV.Enter -= eventHandler;
+                    _lednRunsV.Enter -= value_Enter;
                 }
                 _lednRunsV = value;
                 if (_lednRunsV != null) {
-                    _lednRunsV.Enter += eventHandler;
+                    _lednRunsV.Enter += value_Enter;
                 }
             }
         }
@@ -145,13 +145,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore7V != null) {
-                    _lednScore7V.Enter -= eventHandler;
+                    _lednScore7V.Enter -= value_Enter;
                 }
                 _lednScore7V = value;
                 if (_lednScore7V != null) {
-                    _lednScore7V.Enter += eventHandler;
+                    _lednScore7V.Enter += value_Enter;
                 }
             }
         }
@@ -162,13 +162,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore7H != null) {
-                    _lednScore7H.Enter -= eventHandler;
+                    _lednScore7H.Enter -= value_Enter;
                 }
                 _lednScore7H = value;
                 if (_lednScore7H != null) {
-                    _lednScore7H.Enter += eventHandler;
+                    _lednScore7H.Enter += value_Enter;
                 }
             }
         }
@@ -179,13 +179,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore6V != null) {
-                    _lednScore6V.Enter -= eventHandler;
+                    _lednScore6V.Enter -= value_Enter;
                 }
                 _lednScore6V = value;
                 if (_lednScore6V != null) {
-                    _lednScore6V.Enter += eventHandler;
+                    _lednScore6V.Enter += value_Enter;
                 }
             }
         }
@@ -196,13 +196,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore6H != null) {
-                    _lednScore6H.Enter -= eventHandler;
+                    _lednScore6H.Enter -= value_Enter;
                 }
                 _lednScore6H = value;
                 if (_lednScore6H != null) {
-                    _lednScore6H.Enter += eventHandler;
+                    _lednScore6H.Enter += value_Enter;
                 }
             }
         }
@@ -213,13 +213,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore5V != null) {
-                    _lednScore5V.Enter -= eventHandler;
+                    _lednScore5V.Enter -= value_Enter;
                 }
                 _lednScore5V = value;
                 if (_lednScore5V != null) {
-                    _lednScore5V.Enter += eventHandler;
+                    _lednScore5V.Enter += value_Enter;
                 }
             }
         }
@@ -230,13 +230,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore5H != null) {
-                    _lednScore5H.Enter -= eventHandler;
+                    _lednScore5H.Enter -= value_Enter;
                 }
                 _lednScore5H = value;
                 if (_lednScore5H != null) {
-                    _lednScore5H.Enter += eventHandler;
+                    _lednScore5H.Enter += value_Enter;
                 }
             }
         }
@@ -247,13 +247,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore4V != null) {
-                    _lednScore4V.Enter -= eventHandler;
+                    _lednScore4V.Enter -= value_Enter;
                 }
                 _lednScore4V = value;
                 if (_lednScore4V != null) {
-                    _lednScore4V.Enter += eventHandler;
+                    _lednScore4V.Enter += value_Enter;
                 }
             }
         }
@@ -264,13 +264,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore4H != null) {
-                    _lednScore4H.Enter -= eventHandler;
+                    _lednScore4H.Enter -= value_Enter;
                 }
                 _lednScore4H = value;
                 if (_lednScore4H != null) {
-                    _lednScore4H.Enter += eventHandler;
+                    _lednScore4H.Enter += value_Enter;
                 }
             }
         }
@@ -281,13 +281,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore3V != null) {
-                    _lednScore3V.Enter -= eventHandler;
+                    _lednScore3V.Enter -= value_Enter;
                 }
                 _lednScore3V = value;
                 if (_lednScore3V != null) {
-                    _lednScore3V.Enter += eventHandler;
+                    _lednScore3V.Enter += value_Enter;
                 }
             }
         }
@@ -298,13 +298,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore3H != null) {
-                    _lednScore3H.Enter -= eventHandler;
+                    _lednScore3H.Enter -= value_Enter;
                 }
                 _lednScore3H = value;
                 if (_lednScore3H != null) {
-                    _lednScore3H.Enter += eventHandler;
+                    _lednScore3H.Enter += value_Enter;
                 }
             }
         }
@@ -315,13 +315,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore2V != null) {
-                    _lednScore2V.Enter -= eventHandler;
+                    _lednScore2V.Enter -= value_Enter;
                 }
                 _lednScore2V = value;
                 if (_lednScore2V != null) {
-                    _lednScore2V.Enter += eventHandler;
+                    _lednScore2V.Enter += value_Enter;
                 }
             }
         }
@@ -332,13 +332,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore1V != null) {
-                    _lednScore1V.Enter -= eventHandler;
+                    _lednScore1V.Enter -= value_Enter;
                 }
                 _lednScore1V = value;
                 if (_lednScore1V != null) {
-                    _lednScore1V.Enter += eventHandler;
+                    _lednScore1V.Enter += value_Enter;
                 }
             }
         }
@@ -349,13 +349,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore2H != null) {
-                    _lednScore2H.Enter -= eventHandler;
+                    _lednScore2H.Enter -= value_Enter;
                 }
                 _lednScore2H = value;
                 if (_lednScore2H != null) {
-                    _lednScore2H.Enter += eventHandler;
+                    _lednScore2H.Enter += value_Enter;
                 }
             }
         }
@@ -366,13 +366,13 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightElement_Enter;
+                EventHandler value_Enter = HighlightElement_Enter;
                 if (_lednScore1H != null) {
-                    _lednScore1H.Enter -= eventHandler;
+                    _lednScore1H.Enter -= value_Enter;
                 }
                 _lednScore1H = value;
                 if (_lednScore1H != null) {
-                    _lednScore1H.Enter += eventHandler;
+                    _lednScore1H.Enter += value_Enter;
                 }
             }
         }
@@ -463,16 +463,16 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler1 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_shpOuter != null) {
-                    _shpOuter.Enter -= eventHandler;
-                    _shpOuter.PreviewKeyDown -= eventHandler1;
+                    _shpOuter.Enter -= value_Enter;
+                    _shpOuter.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _shpOuter = value;
                 if (_shpOuter != null) {
-                    _shpOuter.Enter += eventHandler;
-                    _shpOuter.PreviewKeyDown += eventHandler1;
+                    _shpOuter.Enter += value_Enter;
+                    _shpOuter.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -533,19 +533,19 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = HighlightNothing_Enter;
-                EventHandler eventHandler1 = btnScore7VMinus1_Click;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                EventHandler value_Click = btnScore7VMinus1_Click;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore7VMinus1 != null) {
-                    _btnScore7VMinus1.Enter -= eventHandler;
-                    _btnScore7VMinus1.Click -= eventHandler1;
-                    _btnScore7VMinus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore7VMinus1.Enter -= value_Enter;
+                    _btnScore7VMinus1.Click -= value_Click;
+                    _btnScore7VMinus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore7VMinus1 = value;
                 if (_btnScore7VMinus1 != null) {
-                    _btnScore7VMinus1.Enter += eventHandler;
-                    _btnScore7VMinus1.Click += eventHandler1;
-                    _btnScore7VMinus1.PreviewKeyDown += eventHandler2;
+                    _btnScore7VMinus1.Enter += value_Enter;
+                    _btnScore7VMinus1.Click += value_Click;
+                    _btnScore7VMinus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -556,19 +556,19 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = btnScore7VPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore7VPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore7VPlus1 != null) {
-                    _btnScore7VPlus1.Click -= eventHandler;
-                    _btnScore7VPlus1.Enter -= eventHandler1;
-                    _btnScore7VPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore7VPlus1.Click -= value_Click;
+                    _btnScore7VPlus1.Enter -= value_Enter;
+                    _btnScore7VPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore7VPlus1 = value;
                 if (_btnScore7VPlus1 != null) {
-                    _btnScore7VPlus1.Click += eventHandler;
-                    _btnScore7VPlus1.Enter += eventHandler1;
-                    _btnScore7VPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore7VPlus1.Click += value_Click;
+                    _btnScore7VPlus1.Enter += value_Enter;
+                    _btnScore7VPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -589,19 +589,19 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = btnScore7HMinus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore7HMinus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore7HMinus1 != null) {
-                    _btnScore7HMinus1.Click -= eventHandler;
-                    _btnScore7HMinus1.Enter -= eventHandler1;
-                    _btnScore7HMinus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore7HMinus1.Click -= value_Click;
+                    _btnScore7HMinus1.Enter -= value_Enter;
+                    _btnScore7HMinus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore7HMinus1 = value;
                 if (_btnScore7HMinus1 != null) {
-                    _btnScore7HMinus1.Click += eventHandler;
-                    _btnScore7HMinus1.Enter += eventHandler1;
-                    _btnScore7HMinus1.PreviewKeyDown += eventHandler2;
+                    _btnScore7HMinus1.Click += value_Click;
+                    _btnScore7HMinus1.Enter += value_Enter;
+                    _btnScore7HMinus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -612,19 +612,19 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = btnScore7HPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore7HPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore7HPlus1 != null) {
-                    _btnScore7HPlus1.Click -= eventHandler;
-                    _btnScore7HPlus1.Enter -= eventHandler1;
-                    _btnScore7HPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore7HPlus1.Click -= value_Click;
+                    _btnScore7HPlus1.Enter -= value_Enter;
+                    _btnScore7HPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore7HPlus1 = value;
                 if (_btnScore7HPlus1 != null) {
-                    _btnScore7HPlus1.Click += eventHandler;
-                    _btnScore7HPlus1.Enter += eventHandler1;
-                    _btnScore7HPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore7HPlus1.Click += value_Click;
+                    _btnScore7HPlus1.Enter += value_Enter;
+                    _btnScore7HPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -645,19 +645,19 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = btnScore6HMinus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore6HMinus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore6HMinus1 != null) {
-                    _btnScore6HMinus1.Click -= eventHandler;
-                    _btnScore6HMinus1.Enter -= eventHandler1;
-                    _btnScore6HMinus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore6HMinus1.Click -= value_Click;
+                    _btnScore6HMinus1.Enter -= value_Enter;
+                    _btnScore6HMinus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore6HMinus1 = value;
                 if (_btnScore6HMinus1 != null) {
-                    _btnScore6HMinus1.Click += eventHandler;
-                    _btnScore6HMinus1.Enter += eventHandler1;
-                    _btnScore6HMinus1.PreviewKeyDown += eventHandler2;
+                    _btnScore6HMinus1.Click += value_Click;
+                    _btnScore6HMinus1.Enter += value_Enter;
+                    _btnScore6HMinus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -668,19 +668,19 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = btnScore6HPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore6HPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore6HPlus1 != null) {
-                    _btnScore6HPlus1.Click -= eventHandler;
-                    _btnScore6HPlus1.Enter -= eventHandler1;
-                    _btnScore6HPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore6HPlus1.Click -= value_Click;
+                    _btnScore6HPlus1.Enter -= value_Enter;
+                    _btnScore6HPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore6HPlus1 = value;
                 if (_btnScore6HPlus1 != null) {
-                    _btnScore6HPlus1.Click += eventHandler;
-                    _btnScore6HPlus1.Enter += eventHandler1;
-                    _btnScore6HPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore6HPlus1.Click += value_Click;
+                    _btnScore6HPlus1.Enter += value_Enter;
+                    _btnScore6HPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -701,19 +701,19 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = btnScore5HMinus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore5HMinus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore5HMinus1 != null) {
-                    _btnScore5HMinus1.Click -= eventHandler;
-                    _btnScore5HMinus1.Enter -= eventHandler1;
-                    _btnScore5HMinus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore5HMinus1.Click -= value_Click;
+                    _btnScore5HMinus1.Enter -= value_Enter;
+                    _btnScore5HMinus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore5HMinus1 = value;
                 if (_btnScore5HMinus1 != null) {
-                    _btnScore5HMinus1.Click += eventHandler;
-                    _btnScore5HMinus1.Enter += eventHandler1;
-                    _btnScore5HMinus1.PreviewKeyDown += eventHandler2;
+                    _btnScore5HMinus1.Click += value_Click;
+                    _btnScore5HMinus1.Enter += value_Enter;
+                    _btnScore5HMinus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -724,19 +724,19 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = btnScore5HPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore5HPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore5HPlus1 != null) {
-                    _btnScore5HPlus1.Click -= eventHandler;
-                    _btnScore5HPlus1.Enter -= eventHandler1;
-                    _btnScore5HPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore5HPlus1.Click -= value_Click;
+                    _btnScore5HPlus1.Enter -= value_Enter;
+                    _btnScore5HPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore5HPlus1 = value;
                 if (_btnScore5HPlus1 != null) {
-                    _btnScore5HPlus1.Click += eventHandler;
-                    _btnScore5HPlus1.Enter += eventHandler1;
-                    _btnScore5HPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore5HPlus1.Click += value_Click;
+                    _btnScore5HPlus1.Enter += value_Enter;
+                    _btnScore5HPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -757,19 +757,19 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = btnScore4HMinus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore4HMinus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore4HMinus1 != null) {
-                    _btnScore4HMinus1.Click -= eventHandler;
-                    _btnScore4HMinus1.Enter -= eventHandler1;
-                    _btnScore4HMinus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore4HMinus1.Click -= value_Click;
+                    _btnScore4HMinus1.Enter -= value_Enter;
+                    _btnScore4HMinus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore4HMinus1 = value;
                 if (_btnScore4HMinus1 != null) {
-                    _btnScore4HMinus1.Click += eventHandler;
-                    _btnScore4HMinus1.Enter += eventHandler1;
-                    _btnScore4HMinus1.PreviewKeyDown += eventHandler2;
+                    _btnScore4HMinus1.Click += value_Click;
+                    _btnScore4HMinus1.Enter += value_Enter;
+                    _btnScore4HMinus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -780,19 +780,19 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = btnScore4HPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore4HPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore4HPlus1 != null) {
-                    _btnScore4HPlus1.Click -= eventHandler;
-                    _btnScore4HPlus1.Enter -= eventHandler1;
-                    _btnScore4HPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore4HPlus1.Click -= value_Click;
+                    _btnScore4HPlus1.Enter -= value_Enter;
+                    _btnScore4HPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore4HPlus1 = value;
                 if (_btnScore4HPlus1 != null) {
-                    _btnScore4HPlus1.Click += eventHandler;
-                    _btnScore4HPlus1.Enter += eventHandler1;
-                    _btnScore4HPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore4HPlus1.Click += value_Click;
+                    _btnScore4HPlus1.Enter += value_Enter;
+                    _btnScore4HPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -813,19 +813,19 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = btnScore3HMinus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore3HMinus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore3HMinus1 != null) {
-                    _btnScore3HMinus1.Click -= eventHandler;
-                    _btnScore3HMinus1.Enter -= eventHandler1;
-                    _btnScore3HMinus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore3HMinus1.Click -= value_Click;
+                    _btnScore3HMinus1.Enter -= value_Enter;
+                    _btnScore3HMinus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore3HMinus1 = value;
                 if (_btnScore3HMinus1 != null) {
-                    _btnScore3HMinus1.Click += eventHandler;
-                    _btnScore3HMinus1.Enter += eventHandler1;
-                    _btnScore3HMinus1.PreviewKeyDown += eventHandler2;
+                    _btnScore3HMinus1.Click += value_Click;
+                    _btnScore3HMinus1.Enter += value_Enter;
+                    _btnScore3HMinus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
@@ -836,19 +836,19 @@ namespace Softball_Scoreboard_Pro
             }
 			[MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = btnScore3HPlus1_Click;
-                EventHandler eventHandler1 = HighlightNothing_Enter;
-                PreviewKeyDownEventHandler eventHandler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler value_Click = btnScore3HPlus1_Click;
+                EventHandler value_Enter = HighlightNothing_Enter;
+                PreviewKeyDownEventHandler value_PreviewKeyDown = ArrowKeys_PreviewKeyDown;
                 if (_btnScore3HPlus1 != null) {
-                    _btnScore3HPlus1.Click -= eventHandler;
-                    _btnScore3HPlus1.Enter -= eventHandler1;
-                    _btnScore3HPlus1.PreviewKeyDown -= eventHandler2;
+                    _btnScore3HPlus1.Click -= value_Click;
+                    _btnScore3HPlus1.Enter -= value_Enter;
+                    _btnScore3HPlus1.PreviewKeyDown -= value_PreviewKeyDown;
                 }
                 _btnScore3HPlus1 = value;
                 if (_btnScore3HPlus1 != null) {
-                    _btnScore3HPlus1.Click += eventHandler;
-                    _btnScore3HPlus1.Enter += eventHandler1;
-                    _btnScore3HPlus1.PreviewKeyDown += eventHandler2;
+                    _btnScore3HPlus1.Click += value_Click;
+                    _btnScore3HPlus1.Enter += value_Enter;
+                    _btnScore3HPlus1.PreviewKeyDown += value_PreviewKeyDown;
                 }
             }
         }
