@@ -459,11 +459,11 @@ namespace Softball_Scoreboard_Pro
 			RemoteContentList ContentList = new RemoteContentList();
 			RemoteContentTable ContentTable = new RemoteContentTable();
 			RemoteContentTableRow ContentTableRow = new RemoteContentTableRow();
-			IRemoteContent TempContentList0 = RemoteNumberButtonsPlus1(ref TheRemoteNumber);
-			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref TempContentList0);
+			IRemoteContent CellContent = RemoteNumberButtonsPlus1(ref TheRemoteNumber);
+			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref CellContent);
 			ContentTableRow.Add(ContentTableCell);
-			TempContentList0 = RemoteNumberButtonsMinus1(ref TheRemoteNumber);
-			ContentTableCell = new RemoteContentTableCell(ref TempContentList0);
+			CellContent = RemoteNumberButtonsMinus1(ref TheRemoteNumber);
+			ContentTableCell = new RemoteContentTableCell(ref CellContent);
 			ContentTableRow.Add(ContentTableCell);
 			ContentTable.Add(ContentTableRow);
 			ContentList.Add(ContentTable);
@@ -510,15 +510,15 @@ namespace Softball_Scoreboard_Pro
 			RemoteContentList ContentList = new RemoteContentList();
 			RemoteContentTable ContentTable = new RemoteContentTable();
 			RemoteContentTableRow ContentTableRow = new RemoteContentTableRow();
-			IRemoteContent TempContentList0 = RemoteNumberButtonsPlus1(ref m_oPitchCountAtBatRemote);
-			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref TempContentList0);
+			IRemoteContent CellContent = RemoteNumberButtonsPlus1(ref m_oPitchCountAtBatRemote);
+			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref CellContent);
 			ContentTableRow.Add(ContentTableCell);
-			TempContentList0 = RemoteNumberButtonsMinus1(ref m_oPitchCountAtBatRemote);
-			ContentTableCell = new RemoteContentTableCell(ref TempContentList0);
+			CellContent = RemoteNumberButtonsMinus1(ref m_oPitchCountAtBatRemote);
+			ContentTableCell = new RemoteContentTableCell(ref CellContent);
 			ContentTableRow.Add(ContentTableCell);
 			// Width 50 matches the separate pitch count Set box.
-			TempContentList0 = BuildNumberSetRemoteBoxContent(ref m_oPitchCountAtBatRemote, 50);
-			ContentTableCell = new RemoteContentTableCell(ref TempContentList0);
+			CellContent = BuildNumberSetRemoteBoxContent(ref m_oPitchCountAtBatRemote, 50);
+			ContentTableCell = new RemoteContentTableCell(ref CellContent);
 			ContentTableRow.Add(ContentTableCell);
 			ContentTable.Add(ContentTableRow);
 			ContentList.Add(ContentTable);
@@ -534,8 +534,8 @@ namespace Softball_Scoreboard_Pro
 			RemoteContentList ContentList = new RemoteContentList();
 			RemoteContentTable ContentTable = new RemoteContentTable();
 			RemoteContentTableRow ContentTableRow = new RemoteContentTableRow();
-            IRemoteContent TempContentList0 = RemoteBasesButtons();
-			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref TempContentList0);
+            IRemoteContent CellContent = RemoteBasesButtons();
+			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref CellContent);
 			ContentTableRow.Add(ContentTableCell);
 			ContentTable.Add(ContentTableRow);
 			ContentList.Add(ContentTable);
@@ -565,8 +565,8 @@ namespace Softball_Scoreboard_Pro
 			RemoteContentList ContentList = new RemoteContentList();
 			RemoteContentTable ContentTable = new RemoteContentTable();
 			RemoteContentTableRow ContentTableRow = new RemoteContentTableRow();
-            IRemoteContent TempContentList0 = RemoteSoundButton(TheRemoteButton);
-			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref TempContentList0);
+            IRemoteContent CellContent = RemoteSoundButton(TheRemoteButton);
+			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref CellContent);
 			ContentTableRow.Add(ContentTableCell);
 			ContentTable.Add(ContentTableRow);
 			ContentList.Add(ContentTable);
@@ -597,8 +597,8 @@ namespace Softball_Scoreboard_Pro
 			RemoteContentList ContentList = new RemoteContentList();
 			RemoteContentTable ContentTable = new RemoteContentTable();
 			RemoteContentTableRow ContentTableRow = new RemoteContentTableRow();
-            IRemoteContent TempContentList0 = TheRemoteNumber.GetRemoteContentEntryField(EntryWidth);
-			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref TempContentList0);
+            IRemoteContent CellContent = TheRemoteNumber.GetRemoteContentEntryField(EntryWidth);
+			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref CellContent);
 			ContentTableRow.Add(ContentTableCell);
 			ContentTable.Add(ContentTableRow);
 			ContentList.Add(ContentTable);
@@ -617,16 +617,16 @@ namespace Softball_Scoreboard_Pro
 			// RemoteButtonGroup takes the button by ref, so each button goes through the
 			// TempButton local.
 			IRemoteButton TempButton = m_oNewPitcherRemote.GetRemoteContentButton("New Pitcher");
-			IRemoteContent TempContentList0 = new RemoteButtonGroup(ref TempButton);
-			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref TempContentList0);
+			IRemoteContent CellContent = new RemoteButtonGroup(ref TempButton);
+			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref CellContent);
 			ContentTableRow.Add(ContentTableCell);
 			TempButton = m_oNewBatterRemote.GetRemoteContentButton("New Batter");
-			TempContentList0 = new RemoteButtonGroup(ref TempButton);
-			ContentTableCell = new RemoteContentTableCell(ref TempContentList0);
+			CellContent = new RemoteButtonGroup(ref TempButton);
+			ContentTableCell = new RemoteContentTableCell(ref CellContent);
 			ContentTableRow.Add(ContentTableCell);
 			TempButton = m_oNextHalfInningRemote.GetRemoteContentButton("Next Half Inning");
-			TempContentList0 = new RemoteButtonGroup(ref TempButton);
-			ContentTableCell = new RemoteContentTableCell(ref TempContentList0);
+			CellContent = new RemoteButtonGroup(ref TempButton);
+			ContentTableCell = new RemoteContentTableCell(ref CellContent);
 			ContentTableRow.Add(ContentTableCell);
 			ContentTable.Add(ContentTableRow);
 			ContentList.Add(ContentTable);
@@ -644,8 +644,8 @@ namespace Softball_Scoreboard_Pro
 			RemoteContentTableRow ContentTableRow = new RemoteContentTableRow();
 			// Only New Game asks for confirmation, because it clears every value on the board.
 			IRemoteButton TempButton = m_oNewGameRemote.GetRemoteContentButton("New Game", "Are you sure you want to clear all values and start a new game?");
-			IRemoteContent TempContentList0 = new RemoteButtonGroup(ref TempButton);
-			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref TempContentList0);
+			IRemoteContent CellContent = new RemoteButtonGroup(ref TempButton);
+			RemoteContentTableCell ContentTableCell = new RemoteContentTableCell(ref CellContent);
 			ContentTableRow.Add(ContentTableCell);
 			ContentTable.Add(ContentTableRow);
 			ContentList.Add(ContentTable);
